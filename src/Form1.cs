@@ -1,4 +1,3 @@
-using CefSharp.WinForms;
 using System;
 using System.Drawing;
 using System.IO;

@@ -1,5 +1,3 @@
-using AirportsApp.Utility;
-using Hamlib;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

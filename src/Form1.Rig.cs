@@ -1,0 +1,12 @@
+using System;
+using System.Windows.Forms;
+
+namespace ZalleDor
+{
+    public partial class Form1 : Form
+    {
+        private void mnuShowRigInterface_Click(object sender, EventArgs e)
+        {
+        }
+    }
+}

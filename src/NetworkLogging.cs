@@ -1,0 +1,8 @@
+namespace ZalleDor
+{
+    public static class NetworkLogging
+    {
+        public static bool TCPNetworkLogging;
+        public static bool TCPNetworkClient;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ZalleDor
+{
+    public static class Winkey
+    {
+        public static int WKStatus;
+    }
+}
