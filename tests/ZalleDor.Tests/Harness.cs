@@ -1,0 +1,64 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+using ZalleDor;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace ZalleDor.Tests
+{
+    /// <summary>
+    /// Opens Form1 as the program does, on a fresh settings folder, and raises its handlers the
+    /// way keys and clicks would. Timers are stopped: no message loop runs in a test.
+    /// </summary>
+    public static class Harness
+    {
+        public static string NewFolder()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "zalledor-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            return dir;
+        }
+
+        public static Form1 Open(string dir = null)
+        {
+            MainWorker.userPathSettings = dir ?? NewFolder();
+            MainWorker.LogFileName = "";
+            Form1 form = new Form1();
+            foreach (FieldInfo f in typeof(Form1).GetFields(BindingFlags.Instance | BindingFlags.NonPublic))
+            {
+                if (f.FieldType == typeof(Timer))
+                {
+                    ((Timer)f.GetValue(form)).Enabled = false;
+                }
+            }
+            form.Show();
+            return form;
+        }
+
+        public static object Call(object target, string method, params object[] args)
+        {
+            try
+            {
+                return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);
+            }
+            catch (TargetInvocationException e)
+            {
+                throw e.InnerException;
+            }
+        }
+
+        public static void Click(object target, string handler)
+        {
+            Call(target, handler, target, EventArgs.Empty);
+        }
+
+        // Raises KeyPress on a control, through every handler the form wired to it.
+        public static void Key(Control control, char key)
+        {
+            typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { new KeyPressEventArgs(key) });
+        }
+    }
+}
