@@ -388,6 +388,13 @@ namespace ZalleDor
             qso.fldSerialNoSent = MainWorker.DetermineSerialNumberSent(true);
             qso.fldComputerName = Dns.GetHostName();
             LastEnteredCall = qso.fldCall;
+            // A TCP client's contact is logged by the server, which confirms it to every client.
+            if (NetworkLogging.TCPNetworkLogging && NetworkLogging.TCPNetworkClient)
+            {
+                SendContactToServer("ADD", qso);
+                EscReset();
+                return;
+            }
             QSOList.QSOlist.Add(qso);
             MainWorker.SaveLogFile();
             UpdateMultiplierListsSingle(qso);
@@ -441,6 +448,12 @@ namespace ZalleDor
                 return;
             }
             FillRecordFromFields(q);
+            if (NetworkLogging.TCPNetworkLogging && NetworkLogging.TCPNetworkClient)
+            {
+                SendContactToServer("EDIT", q);
+                EscReset();
+                return;
+            }
             MainWorker.SaveLogFile();
             RefreshAfterLogChange();
             lblDialogue.Text = q.fldCall + " edited.";
@@ -452,6 +465,12 @@ namespace ZalleDor
             VariablesQSORecord q = QSOList.QSOlist.Find(r => r.fldPrimaryKey == MainWorker.EditingPrimaryKey);
             if (q == null || MessageBox.Show("Are you sure you want to delete " + q.fldCall + " from the log?", "Delete Contact?", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) != DialogResult.Yes)
             {
+                return;
+            }
+            if (NetworkLogging.TCPNetworkLogging && NetworkLogging.TCPNetworkClient)
+            {
+                SendContactToServer("DELETE", q);
+                EscReset();
                 return;
             }
             QSOList.QSOlist.Remove(q);

@@ -13,7 +13,20 @@ namespace ZalleDor
         {
         }
 
+        // A line from the cluster or the network, on the form's thread.
         internal void TCPDataHasArrived(string line)
+        {
+            if (line.StartsWith("<BOR><NTWK>"))
+            {
+                NetworkDataHasArrived(line);
+            }
+            else if (line.StartsWith("DX de"))
+            {
+                SpotHasArrived(line);
+            }
+        }
+
+        private void SpotHasArrived(string line)
         {
         }
 

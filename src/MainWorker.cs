@@ -48,6 +48,13 @@ namespace ZalleDor
             "Variables.ShowBandMapOnStart", "Variables.ShowFrequencyChangeFormOnStart",
             "Variables.ShowSeparateDXFormOnStart", "Variables.DisplayDXSpotsSumGraphOnStartUp",
             "MainWorker.LogFileName", "MainWorker.ContestSecondsElapsed", "MainWorker.AllowDuplicates",
+            // File menu
+            // Settings menu
+            // DX spotting
+            // Rig interface
+            // Transmit
+            // Network logging
+            // Companion program, web score and country file
         };
 
         private static readonly XmlSerializer LogSerializer = new XmlSerializer(typeof(List<VariablesQSORecord>));
