@@ -1,8 +1,8 @@
+using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Text.RegularExpressions;
-using System.Windows.Forms;
 
 namespace ZalleDor
 {
@@ -33,7 +33,7 @@ namespace ZalleDor
         public static string FileName()
         {
             string downloaded = MainWorker.userPathSettings + "\\cty.dat";
-            return ApplicationPath.FileExists(downloaded) ? downloaded : Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "cty.dat");
+            return ApplicationPath.FileExists(downloaded) ? downloaded : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "cty.dat");
         }
 
         public static void Load()

@@ -586,8 +586,8 @@ namespace ZalleDor
         private void SectionMouseClick(object sender, EventArgs e)
         {
             Label myLbl = (Label)sender;
-            txtEntrySection.Text = myLbl.Text;
-            txtEntrySection.Focus();
+            txtEntrySpcNum.Text = myLbl.Text;
+            txtEntrySpcNum.Focus();
             TuneToLastSpotAfterLblSectionClick(myLbl.Text);
         }
 

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -53,6 +54,40 @@ namespace ZalleDor.Tests
         public static void Click(object target, string handler)
         {
             Call(target, handler, target, EventArgs.Empty);
+        }
+
+        // Answers the next modal dialog once it shows: fill sets its fields, then it closes with
+        // result.
+        public static void Answer(DialogResult result, Action<Form> fill = null)
+        {
+            Timer timer = new Timer { Interval = 300 };
+            timer.Tick += (s, e) =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+                if (dialog != null)
+                {
+                    timer.Stop();
+                    fill?.Invoke(dialog);
+                    dialog.DialogResult = result;
+                }
+            };
+            timer.Start();
+        }
+
+        // Types a contact into the entry fields, leaving the call field as Tab would, and
+        // presses Enter.
+        public static void Log(Form1 form, string call, string rst, string exchange)
+        {
+            form.txtEntryCall.Text = call;
+            form.ActiveControl = form.txtEntryRSTR;
+            form.txtEntryCall_Leave(form.txtEntryCall, EventArgs.Empty);
+            form.txtEntryRSTR.Text = rst;
+            form.txtEntryRSTS.Text = rst;
+            if (exchange != null)
+            {
+                form.txtEntrySpcNum.Text = exchange;
+            }
+            Key(form.txtEntrySpcNum, '\r');
         }
 
         // Raises KeyPress on a control, through every handler the form wired to it.
