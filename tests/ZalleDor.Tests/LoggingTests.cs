@@ -199,6 +199,18 @@ namespace ZalleDor.Tests
         }
 
         [Fact]
+        public void SplashShowsAtStartAndContinueGoesOn()
+        {
+            Form1 form = Harness.Open();
+            Variables.userPasswordStatus = "";
+            Variables.userShowSettingsFormOnStartup = false;
+            Harness.Answer(DialogResult.OK);
+            Harness.Click(form, "tmrOnStartAfterLoad_Tick");
+            Assert.StartsWith("Ready to begin!", form.lblDialogue.Text);
+            Assert.EndsWith("Unregistered", form.Text);
+        }
+
+        [Fact]
         public void SplashRefusesEveryPasswordAndExitAborts()
         {
             frmSplash splash = new frmSplash();
