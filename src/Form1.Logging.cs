@@ -47,6 +47,7 @@ namespace ZalleDor
             OpenLog();
             UpdateTitleBar();
             WatchList.OpenWatchListFile();
+            RigInterface.StartOrStopPolling(this);
         }
 
         // Reads the log file and shows it: list, multipliers, section colours and score.

@@ -7,6 +7,13 @@ namespace ZalleDor
     {
         private void mnuShowRigInterface_Click(object sender, EventArgs e)
         {
+            using (frmRigInterface form = new frmRigInterface())
+            {
+                if (form.ShowDialog(this) == DialogResult.OK)
+                {
+                    RigInterface.StartOrStopPolling(this);
+                }
+            }
         }
     }
 }

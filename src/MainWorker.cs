@@ -52,6 +52,7 @@ namespace ZalleDor
             // Settings menu
             // DX spotting
             // Rig interface
+            "RigInterface.RigEnabled", "RigInterface.RigHost", "RigInterface.RigPort",
             // Transmit
             // Network logging
             // Companion program, web score and country file
