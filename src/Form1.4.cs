@@ -487,6 +487,7 @@ namespace ZalleDor
             btnSpotLast.Text = "Spot Last";
             btnSpotLast.UseVisualStyleBackColor = true;
             btnSpotLast.Visible = false;
+            btnSpotLast.Click += new System.EventHandler(btnSpotLast_Click);
             // 
             // rtbSuperCP
             // 
@@ -547,6 +548,7 @@ namespace ZalleDor
             lblUserFrequency.TabIndex = 619;
             lblUserFrequency.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             lblUserFrequency.Visible = false;
+            lblUserFrequency.Click += new System.EventHandler(lblUserFrequency_Click);
             // 
             // label3
             // 

@@ -404,6 +404,7 @@ namespace ZalleDor
             TellTCPClientsAboutFileChange();
             lblDialogue.Text = qso.fldCall + " logged.";
             EscReset();
+            AfterLoggingSpots(qso);
         }
 
         // After an edit, delete or a new log file: everything counted from the log again.

@@ -51,6 +51,9 @@ namespace ZalleDor
             // File menu
             // Settings menu
             // DX spotting
+            "TelnetWorker.Host", "TelnetWorker.Port", "TelnetWorker.LoginCall", "TelnetWorker.Enabled",
+            "TelnetWorker.DataSource", "TelnetWorker.KeepAlive", "TelnetWorker.PlayAudio",
+            "TelnetWorker.SpotOnEntry", "TelnetWorker.JumpToNextSpotOnEntry",
             // Rig interface
             "RigInterface.RigEnabled", "RigInterface.RigHost", "RigInterface.RigPort",
             // Transmit
