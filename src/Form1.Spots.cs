@@ -9,7 +9,7 @@ namespace ZalleDor
     {
         // Spots older than this many minutes leave the list.
         private const int SpotLifeMinutes = 30;
-        private Timer tmrSpotAge;
+        private Timer tmrSpotAge = new Timer();
 
         private void ShowSeparateDXForm()
         {
@@ -27,7 +27,7 @@ namespace ZalleDor
             txtEntryCall.Focus();
         }
 
-        // The spot list shows while DX spotting is enabled; the age check runs with it.
+        // The spot list and its age check run while spotting is on; the menu checks follow.
         internal void ShowSpotControls(bool on)
         {
             if (lvDXSpot.Columns.Count == 0)
@@ -36,7 +36,6 @@ namespace ZalleDor
                 lvDXSpot.Columns.Add("Call", 70);
                 lvDXSpot.Columns.Add("Freq", 60);
                 lvDXSpot.Columns.Add("Comment", 200);
-                tmrSpotAge = new Timer();
                 tmrSpotAge.Interval = 60000;
                 tmrSpotAge.Tick += new EventHandler(tmrSpotAge_Tick);
             }
@@ -93,8 +92,8 @@ namespace ZalleDor
                 VariablesDXSpotRecord dx = DXSpotsList.DXSpotslist[i];
                 int minutes;
                 int.TryParse(dx.dxTime.Substring(0, 4), out minutes);
-                // Minutes since the spot's UTC time across midnight; a spot time a little ahead of
-                // this clock comes out near 1440 and is kept, not taken as old.
+                // Minutes since the spot's UTC time, across midnight; a time a little ahead of
+                // this clock comes out near 1440 and is kept.
                 int age = (now.Hour * 60 + now.Minute - minutes / 100 * 60 - minutes % 100 + 1440) % 1440;
                 if (age > SpotLifeMinutes && age <= 720)
                 {
@@ -102,14 +101,12 @@ namespace ZalleDor
                     RemoveOldSpotCheck(dx.dxComments);
                 }
             }
-            lvDXSpot.BeginUpdate();
             lvDXSpot.Items.Clear();
             for (int i = DXSpotsList.DXSpotslist.Count - 1; i >= 0; i--)
             {
                 VariablesDXSpotRecord dx = DXSpotsList.DXSpotslist[i];
                 lvDXSpot.Items.Add(new ListViewItem(new[] { dx.dxTime, dx.dxCall, dx.dxFrequency, dx.dxComments }));
             }
-            lvDXSpot.EndUpdate();
             ColorNeededSpots();
             foreach (Form f in OwnedForms)
             {
@@ -212,14 +209,14 @@ namespace ZalleDor
 
         private void spotOnEntryDisableWhenRunningAFrequencyToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            spotOnEntryDisableWhenRunningAFrequencyToolStripMenuItem.Checked = !spotOnEntryDisableWhenRunningAFrequencyToolStripMenuItem.Checked;
-            TelnetWorker.SpotOnEntry = spotOnEntryDisableWhenRunningAFrequencyToolStripMenuItem.Checked;
+            TelnetWorker.SpotOnEntry = !TelnetWorker.SpotOnEntry;
+            ShowSpotControls(lvDXSpot.Visible);
         }
 
         private void jumpToNextSpotOnEntryDisableWhenRunningAFrequencyToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            jumpToNextSpotOnEntryDisableWhenRunningAFrequencyToolStripMenuItem.Checked = !jumpToNextSpotOnEntryDisableWhenRunningAFrequencyToolStripMenuItem.Checked;
-            TelnetWorker.JumpToNextSpotOnEntry = jumpToNextSpotOnEntryDisableWhenRunningAFrequencyToolStripMenuItem.Checked;
+            TelnetWorker.JumpToNextSpotOnEntry = !TelnetWorker.JumpToNextSpotOnEntry;
+            ShowSpotControls(lvDXSpot.Visible);
         }
 
         private void dXSpotsSummaryGraphToolStripMenuItem_Click(object sender, EventArgs e)

@@ -49,10 +49,7 @@ namespace ZalleDor
         public void OpenTelnet()
         {
             Form1 form = Application.OpenForms.OfType<Form1>().LastOrDefault();
-            if (client != null)
-            {
-                client.Close();
-            }
+            client?.Close();
             client = null;
             form.ShowSpotControls(TelnetEnabled());
             if (TelnetEnabled() && DataSource == 0)

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
@@ -42,25 +43,24 @@ namespace ZalleDor
             // lstSpots
             // 
             lstSpots.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
-            lstSpots.Font = new System.Drawing.Font("Courier New", 11F);
-            lstSpots.Location = new System.Drawing.Point(0, 0);
-            lstSpots.Size = new System.Drawing.Size(360, 420);
+            lstSpots.Font = new Font("Courier New", 11F);
+            lstSpots.Location = new Point(0, 0);
+            lstSpots.Size = new Size(360, 420);
             lstSpots.Click += new EventHandler(lstSpots_Click);
             // 
             // chkShowOnStart
             // 
             chkShowOnStart.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
-            chkShowOnStart.Location = new System.Drawing.Point(8, 428);
-            chkShowOnStart.Size = new System.Drawing.Size(200, 20);
+            chkShowOnStart.Location = new Point(8, 428);
+            chkShowOnStart.Size = new Size(200, 20);
             chkShowOnStart.Text = "Show on start";
             chkShowOnStart.CheckedChanged += new EventHandler(chkShowOnStart_CheckedChanged);
             // 
             // frmBandMap
             // 
-            ClientSize = new System.Drawing.Size(360, 452);
+            ClientSize = new Size(360, 452);
             Controls.Add(lstSpots);
             Controls.Add(chkShowOnStart);
-            Text = "Band Map";
             ResumeLayout(false);
         }
 

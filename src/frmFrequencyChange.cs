@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
 
@@ -31,27 +32,27 @@ namespace ZalleDor
             // 
             // txtFrequency
             // 
-            txtFrequency.Font = new System.Drawing.Font("Arial", 14F, System.Drawing.FontStyle.Bold);
-            txtFrequency.Location = new System.Drawing.Point(12, 12);
-            txtFrequency.Size = new System.Drawing.Size(256, 29);
+            txtFrequency.Font = new Font("Arial", 14F, FontStyle.Bold);
+            txtFrequency.Location = new Point(12, 12);
+            txtFrequency.Size = new Size(256, 29);
             txtFrequency.KeyPress += new KeyPressEventHandler(txtFrequency_KeyPress);
             // 
             // lblStatus
             // 
-            lblStatus.Location = new System.Drawing.Point(12, 48);
-            lblStatus.Size = new System.Drawing.Size(256, 36);
+            lblStatus.Location = new Point(12, 48);
+            lblStatus.Size = new Size(256, 36);
             lblStatus.Text = "Type a frequency in kHz, such as 14025, and press Enter.";
             // 
             // chkShowOnStart
             // 
-            chkShowOnStart.Location = new System.Drawing.Point(12, 88);
-            chkShowOnStart.Size = new System.Drawing.Size(256, 20);
+            chkShowOnStart.Location = new Point(12, 88);
+            chkShowOnStart.Size = new Size(256, 20);
             chkShowOnStart.Text = "Show on start";
             chkShowOnStart.CheckedChanged += new EventHandler(chkShowOnStart_CheckedChanged);
             // 
             // frmFrequencyChange
             // 
-            ClientSize = new System.Drawing.Size(280, 116);
+            ClientSize = new Size(280, 116);
             Controls.Add(txtFrequency);
             Controls.Add(lblStatus);
             Controls.Add(chkShowOnStart);

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace ZalleDor
@@ -36,25 +37,25 @@ namespace ZalleDor
             lvSpots.Columns.Add("Call", 140);
             lvSpots.Columns.Add("Freq", 120);
             lvSpots.Columns.Add("Comment", 360);
-            lvSpots.Font = new System.Drawing.Font("Arial", 16F, System.Drawing.FontStyle.Bold);
+            lvSpots.Font = new Font("Arial", 16F, FontStyle.Bold);
             lvSpots.FullRowSelect = true;
-            lvSpots.Location = new System.Drawing.Point(0, 0);
+            lvSpots.Location = new Point(0, 0);
             lvSpots.MultiSelect = false;
-            lvSpots.Size = new System.Drawing.Size(720, 420);
+            lvSpots.Size = new Size(720, 420);
             lvSpots.View = View.Details;
             lvSpots.Click += new EventHandler(lvSpots_Click);
             // 
             // chkShowOnStart
             // 
             chkShowOnStart.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
-            chkShowOnStart.Location = new System.Drawing.Point(8, 428);
-            chkShowOnStart.Size = new System.Drawing.Size(200, 20);
+            chkShowOnStart.Location = new Point(8, 428);
+            chkShowOnStart.Size = new Size(200, 20);
             chkShowOnStart.Text = "Show on start";
             chkShowOnStart.CheckedChanged += new EventHandler(chkShowOnStart_CheckedChanged);
             // 
             // frmLargeDXSpots
             // 
-            ClientSize = new System.Drawing.Size(720, 452);
+            ClientSize = new Size(720, 452);
             Controls.Add(lvSpots);
             Controls.Add(chkShowOnStart);
             Text = "DX Spots";

@@ -1,12 +1,10 @@
 #!/usr/bin/env python3
-"""Stands in for a DX cluster (the telnet spot server that DX Spotting connects to).
+"""Stands in for a DX cluster, the telnet spot server that DX Spotting connects to.
 
-Listens on 127.0.0.1:PORT, asks each client "login:" and reads its call, then relays every line
-it is given to all logged-in clients: lines typed on stdin, or lines added to FILE (a file or
-FIFO, read as it grows).  A client's "DX <kHz> <call> [comment]" is relayed as a spot from that
-client, as a cluster does; everything a client sends is printed.
-
-Usage: python3 stubs/dxcluster.py PORT [FILE]
+Listens on 127.0.0.1:PORT, asks each client "login:", reads its call, then relays each line it
+is given (typed on stdin, or added to FILE, a file or FIFO read as it grows) to every logged-in
+client.  A client's "DX <kHz> <call> [comment]" goes out as a spot from that client; all that
+clients send is printed.  Usage: python3 stubs/dxcluster.py PORT [FILE]
 """
 import socket
 import sys
