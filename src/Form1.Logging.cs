@@ -47,6 +47,7 @@ namespace ZalleDor
             OpenLog();
             UpdateTitleBar();
             WatchList.OpenWatchListFile();
+            StartNetwork();
         }
 
         // Reads the log file and shows it: list, multipliers, section colours and score.
@@ -411,6 +412,7 @@ namespace ZalleDor
             UpdateMultiplierListsOnLoad();
             ColorSectionsWorkedOnLoad();
             UpdateScoreLabels();
+            SendLogToClients();
             TellTCPClientsAboutFileChange();
         }
 

@@ -54,6 +54,7 @@ namespace ZalleDor
             // Rig interface
             // Transmit
             // Network logging
+            "NetworkLogging.TCPNetworkLogging", "NetworkLogging.TCPNetworkClient", "NetworkLogging.ServerAddress", "NetworkLogging.ServerPort",
             // Companion program, web score and country file
         };
 
