@@ -48,6 +48,7 @@ namespace ZalleDor
             UpdateTitleBar();
             WatchList.OpenWatchListFile();
             RigInterface.StartOrStopPolling(this);
+            StartNetwork();
         }
 
         // Reads the log file and shows it: list, multipliers, section colours and score.
@@ -413,6 +414,7 @@ namespace ZalleDor
             UpdateMultiplierListsOnLoad();
             ColorSectionsWorkedOnLoad();
             UpdateScoreLabels();
+            SendLogToClients();
             TellTCPClientsAboutFileChange();
         }
 

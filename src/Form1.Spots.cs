@@ -61,6 +61,7 @@ namespace ZalleDor
             }
             else if (line.StartsWith("DX de"))
             {
+                RelaySpotToClients(line);
                 SpotHasArrived(line);
             }
         }

@@ -58,6 +58,7 @@ namespace ZalleDor
             "RigInterface.RigEnabled", "RigInterface.RigHost", "RigInterface.RigPort",
             // Transmit
             // Network logging
+            "NetworkLogging.TCPNetworkLogging", "NetworkLogging.TCPNetworkClient", "NetworkLogging.ServerAddress", "NetworkLogging.ServerPort",
             // Companion program, web score and country file
         };
 
