@@ -1,0 +1,160 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+using ZalleDor;
+
+namespace ZalleDor.Tests
+{
+    public class ViewMenuTests
+    {
+        private static void Log(Form1 form, string band, string mode, string call, string exchange)
+        {
+            form.SelectBand(band);
+            form.SelectMode(mode);
+            form.txtEntryCall.Text = call;
+            form.txtEntryRSTS.Text = "599";
+            form.txtEntryRSTR.Text = "599";
+            form.txtEntrySpcNum.Text = exchange;
+            Harness.Key(form.txtEntryCall, '\r');
+        }
+
+        private static Form1 OpenWithLog()
+        {
+            // The country file from the build, placed where a downloaded one goes.
+            string dir = Harness.NewFolder();
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "cty.dat"), Path.Combine(dir, "cty.dat"));
+            Form1 form = Harness.Open(dir);
+            Log(form, "20", "CW", "VE3ABC", "ON");
+            Log(form, "20", "CW", "VE7XYZ", "BC");
+            Log(form, "20", "CW", "VE3DEF", "ON");
+            Log(form, "20", "CW", "K1ABC", "05");
+            Log(form, "40", "SSB", "VE3ABC", "ON");
+            return form;
+        }
+
+        // Runs a handler that shows a modal box, closes the box from a timer and returns it.
+        private static Form CloseModal(Action open)
+        {
+            Form shown = null;
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form f = Application.OpenForms[Application.OpenForms.Count - 1];
+                if (!(f is Form1))
+                {
+                    timer.Stop();
+                    shown = f;
+                    f.DialogResult = DialogResult.Cancel;
+                }
+            };
+            timer.Start();
+            open();
+            timer.Dispose();
+            return shown;
+        }
+
+        private static string MessageText(Form1 form, string handler)
+        {
+            Form box = CloseModal(() => Harness.Click(form, handler));
+            return (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+        }
+
+        private static string[] Row(ListView list, int i)
+        {
+            return list.Items[i].SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text).ToArray();
+        }
+
+        [Fact]
+        public void ScoreLabelOpensStatisticsByBandAndMode()
+        {
+            Form1 form = OpenWithLog();
+            frmStatistics stats = (frmStatistics)CloseModal(() => Harness.Click(form, "label3_Click"));
+            Assert.Equal(new[] { "20", "CW", "4", "32", "2" }, Row(stats.lvStatistics, 0));
+            Assert.Equal(new[] { "40", "PH", "1", "10", "1" }, Row(stats.lvStatistics, 1));
+            Assert.Equal(new[] { "Total", "", "5", "42", "3" }, Row(stats.lvStatistics, 2));
+            Assert.Equal("Claimed Score: " + form.lblQSOPoints.Text, stats.lblClaimedScore.Text);
+            Assert.Equal("126", form.lblQSOPoints.Text);
+        }
+
+        [Fact]
+        public void GraphCountsContactsPerUtcHourWithGaps()
+        {
+            Form1 form = OpenWithLog();
+            QSOList.QSOlist.Clear();
+            foreach (string time in new[] { "2024/02/03 23:10", "2024/02/03 23:55", "2024/02/04 01:00", "2024/02/04 01:30", "2024/02/04 01:59", "bad" })
+            {
+                QSOList.QSOlist.Add(new VariablesQSORecord { fldDateStr = time.Split(' ')[0], fldTimeOnStr = time.Split(' ').Last() });
+            }
+            Harness.Click(form, "graphToolStripMenuItem1_Click");
+            frmGraph graph = Application.OpenForms.OfType<frmGraph>().Last();
+            Assert.Equal(new[] { 2, 0, 3 }, graph.ContactsPerHour.Values.ToArray());
+            Assert.Equal(new DateTime(2024, 2, 4, 1, 0, 0), graph.ContactsPerHour.Keys.Last());
+            Assert.Contains("Best hour: 2024/02/04 01:00 UTC with 3 contacts", graph.lblSummary.Text);
+            graph.pnlGraph.DrawToBitmap(new System.Drawing.Bitmap(760, 340), new System.Drawing.Rectangle(0, 0, 760, 340));
+            graph.Close();
+        }
+
+        [Fact]
+        public void CountryListCountsEachCountryWorked()
+        {
+            Form1 form = OpenWithLog();
+            Harness.Click(form, "countryListToolStripMenuItem_Click");
+            frmCountryList list = Application.OpenForms.OfType<frmCountryList>().Last();
+            Assert.Equal(new[] { "Canada", "4" }, Row(list.lvCountries, 0));
+            Assert.Equal(new[] { "United States", "1" }, Row(list.lvCountries, 1));
+            Assert.Equal("2 countries worked.", list.lblTotal.Text);
+            list.Close();
+        }
+
+        [Fact]
+        public void FrequencyPrivilegesListsCanadianBandEdges()
+        {
+            Form1 form = Harness.Open();
+            Harness.Click(form, "frequencyPrivilegesToolStripMenuItem_Click");
+            frmFrequencyPrivileges privileges = Application.OpenForms.OfType<frmFrequencyPrivileges>().Last();
+            Assert.Equal(20, privileges.lvPrivileges.Items.Count);
+            Assert.Equal(new[] { "20", "14.000 - 14.350 MHz", "6 kHz", "Basic with Honours, or Basic and Morse" }, Row(privileges.lvPrivileges, 5));
+            Assert.Equal("Basic", Row(privileges.lvPrivileges, 11)[3]);
+            privileges.Close();
+        }
+
+        [Fact]
+        public void GrayLineMapShadesNightAwayFromTheSun()
+        {
+            Form1 form = Harness.Open();
+            Harness.Click(form, "grayLineMapToolStripMenuItem_Click");
+            frmGrayLine map = Application.OpenForms.OfType<frmGrayLine>().Last();
+            // The sun is overhead near 0 longitude at 12:00 UTC, moving 15 degrees west an hour.
+            DateTime time = map.MapTime;
+            double expected = -(time.TimeOfDay.TotalHours - 12) * 15;
+            double off = Math.Abs(((map.SunLongitude - expected) % 360 + 540) % 360 - 180);
+            Assert.True(off < 5, "longitude " + map.SunLongitude + " expected " + expected);
+            Assert.InRange(map.SunLatitude, -23.5, 23.5);
+            Assert.False(map.IsNight(map.SunLatitude, map.SunLongitude));
+            Assert.True(map.IsNight(-map.SunLatitude, map.SunLongitude + 180));
+            frmGrayLine.SubsolarPoint(new DateTime(2024, 6, 20, 20, 51, 0), out double lat, out double lon);
+            Assert.InRange(lat, 23.4, 23.45);
+            System.Drawing.Bitmap picture = new System.Drawing.Bitmap(720, 360);
+            map.pnlMap.DrawToBitmap(picture, new System.Drawing.Rectangle(0, 0, 720, 360));
+            System.Drawing.PointF night = map.MapPoint(-map.SunLatitude, (map.SunLongitude + 360) % 360 - 180);
+            Assert.Equal(System.Drawing.Color.FromArgb(40, 40, 90).ToArgb(), picture.GetPixel((int)night.X, (int)night.Y).ToArgb());
+            map.Close();
+        }
+
+        [Fact]
+        public void HelpItemsShowAboutChecklistShortcutsAndAcknowledgements()
+        {
+            Form1 form = Harness.Open();
+            Assert.Contains("RAC Contest Log", MessageText(form, "aboutToolStripMenuItem_Click"));
+            Assert.Contains("File > New", MessageText(form, "preContestChecklistToolStripMenuItem_Click"));
+            Assert.Contains("F12\tStart or stop keyboard CW", MessageText(form, "shortcutListToolStripMenuItem_Click"));
+            string thanks = MessageText(form, "thirdPartyAcknowledgementsToolStripMenuItem_Click");
+            Assert.Contains("NAudio", thanks);
+            Assert.Contains("Newtonsoft.Json", thanks);
+            Assert.Contains("rigctld", thanks);
+        }
+    }
+}
