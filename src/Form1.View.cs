@@ -24,7 +24,7 @@ namespace ZalleDor
 
         private void shortcutListToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            MessageBox.Show("Enter\tLog the contact, or save the contact being edited\r\nEsc\tClear all the entry fields\r\nSpace or Tab\tMove to the next field\r\nA letter in RST Rcvd\tStart the section without tabbing\r\nF1 - F11\tSend the CW message, or play the wav file in phone mode\r\nF12\tStart or stop keyboard CW (CW); play its wav file in phone mode\r\nEnter on a DX spot\tGo to the spot\r\n\r\nClick a contact in the list to edit or delete it.\r\nClick a band label to change to that band.\r\nClick the score to see the statistics.", "Shortcut List", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            MessageBox.Show("Enter - Log the contact, or save the contact being edited\r\nEsc - Clear all the entry fields\r\nSpace or Tab - Move to the next field\r\nA letter in RSTr - Start the section without tabbing\r\nF1 to F11 - Send the CW message, or play the wav file in phone mode\r\nF12 - Start or stop keyboard CW (CW); play its wav file in phone mode\r\nEnter on a DX spot - Go to the spot\r\n\r\nClick a contact in the list to edit or delete it.\r\nClick a band label to change to that band.\r\nClick the score to see the statistics.", "Shortcut List", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         private void thirdPartyAcknowledgementsToolStripMenuItem_Click(object sender, EventArgs e)

@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -10,55 +9,33 @@ namespace ZalleDor.Tests
 {
     public class ViewMenuTests
     {
-        private static void Log(Form1 form, string band, string mode, string call, string exchange)
-        {
-            form.SelectBand(band);
-            form.SelectMode(mode);
-            form.txtEntryCall.Text = call;
-            form.txtEntryRSTS.Text = "599";
-            form.txtEntryRSTR.Text = "599";
-            form.txtEntrySpcNum.Text = exchange;
-            Harness.Key(form.txtEntryCall, '\r');
-        }
-
         private static Form1 OpenWithLog()
         {
-            // The country file from the build, placed where a downloaded one goes.
-            string dir = Harness.NewFolder();
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "cty.dat"), Path.Combine(dir, "cty.dat"));
-            Form1 form = Harness.Open(dir);
-            Log(form, "20", "CW", "VE3ABC", "ON");
-            Log(form, "20", "CW", "VE7XYZ", "BC");
-            Log(form, "20", "CW", "VE3DEF", "ON");
-            Log(form, "20", "CW", "K1ABC", "05");
-            Log(form, "40", "SSB", "VE3ABC", "ON");
+            Form1 form = Harness.Open();
+            Harness.Click(form, "mnuBand20_Click");
+            Harness.Click(form, "mnuModeCW_Click");
+            Harness.Log(form, "VE3ABC", "599", "ON");
+            Harness.Log(form, "VE7XYZ", "599", "BC");
+            Harness.Log(form, "VE3DEF", "599", "ON");
+            Harness.Log(form, "K1ABC", "599", "5");
+            Harness.Click(form, "mnuBand40_Click");
+            Harness.Click(form, "mnuModePH_Click");
+            Harness.Log(form, "VE3ABC", "59", "ON");
             return form;
         }
 
-        // Runs a handler that shows a modal box, closes the box from a timer and returns it.
-        private static Form CloseModal(Action open)
+        // Runs a handler that shows a modal box and returns the box once it is closed.
+        private static Form CloseModal(Form1 form, string handler)
         {
             Form shown = null;
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                Form f = Application.OpenForms[Application.OpenForms.Count - 1];
-                if (!(f is Form1))
-                {
-                    timer.Stop();
-                    shown = f;
-                    f.DialogResult = DialogResult.Cancel;
-                }
-            };
-            timer.Start();
-            open();
-            timer.Dispose();
+            Harness.Answer(DialogResult.Cancel, f => shown = f);
+            Harness.Click(form, handler);
             return shown;
         }
 
         private static string MessageText(Form1 form, string handler)
         {
-            Form box = CloseModal(() => Harness.Click(form, handler));
+            Form box = CloseModal(form, handler);
             return (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
         }
 
@@ -71,7 +48,7 @@ namespace ZalleDor.Tests
         public void ScoreLabelOpensStatisticsByBandAndMode()
         {
             Form1 form = OpenWithLog();
-            frmStatistics stats = (frmStatistics)CloseModal(() => Harness.Click(form, "label3_Click"));
+            frmStatistics stats = (frmStatistics)CloseModal(form, "label3_Click");
             Assert.Equal(new[] { "20", "CW", "4", "32", "2" }, Row(stats.lvStatistics, 0));
             Assert.Equal(new[] { "40", "PH", "1", "10", "1" }, Row(stats.lvStatistics, 1));
             Assert.Equal(new[] { "Total", "", "5", "42", "3" }, Row(stats.lvStatistics, 2));
@@ -150,7 +127,7 @@ namespace ZalleDor.Tests
             Form1 form = Harness.Open();
             Assert.Contains("RAC Contest Log", MessageText(form, "aboutToolStripMenuItem_Click"));
             Assert.Contains("File > New", MessageText(form, "preContestChecklistToolStripMenuItem_Click"));
-            Assert.Contains("F12\tStart or stop keyboard CW", MessageText(form, "shortcutListToolStripMenuItem_Click"));
+            Assert.Contains("F12 - Start or stop keyboard CW", MessageText(form, "shortcutListToolStripMenuItem_Click"));
             string thanks = MessageText(form, "thirdPartyAcknowledgementsToolStripMenuItem_Click");
             Assert.Contains("NAudio", thanks);
             Assert.Contains("Newtonsoft.Json", thanks);
