@@ -53,6 +53,8 @@ namespace ZalleDor
             // DX spotting
             // Rig interface
             // Transmit
+            "CW.KeyingOption", "CW.Port", "CW.Messages", "CW.RepeatDelay", "CW.ShowMiniOnStartup", "CW.SendExchangeOnTab",
+            "Phone.WavFiles",
             // Network logging
             // Companion program, web score and country file
         };
