@@ -14,7 +14,7 @@ namespace ZalleDor.Tests
     // collects what is sent.
     public class TransmitTests : IDisposable
     {
-        readonly string link = Path.Combine(Path.GetTempPath(), "zalledor-wk-" + Guid.NewGuid().ToString("N"));
+        readonly string link = Path.Combine(Harness.NewFolder(), "winkey");
         readonly Process socat;
         readonly FileStream keyerOut;
         readonly StringBuilder sent = new StringBuilder();
