@@ -57,6 +57,8 @@ namespace ZalleDor
             // Rig interface
             "RigInterface.RigEnabled", "RigInterface.RigHost", "RigInterface.RigPort",
             // Transmit
+            "CW.KeyingOption", "CW.Port", "CW.Messages", "CW.RepeatDelay", "CW.ShowMiniOnStartup", "CW.SendExchangeOnTab",
+            "Phone.WavFiles",
             // Network logging
             "NetworkLogging.TCPNetworkLogging", "NetworkLogging.TCPNetworkClient", "NetworkLogging.ServerAddress", "NetworkLogging.ServerPort",
             // Companion program, web score and country file
