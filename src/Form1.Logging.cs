@@ -38,6 +38,7 @@ namespace ZalleDor
             SetToolTips();
             AssignColors();
             PopulateExchangeLabels();
+            ApplySettingsMenuOnLoad();
             // The designer's texts only name the entry fields; the operator starts with them empty.
             ClearLocalAllEntryTextBoxes();
             txtEntryDate.Text = "";
@@ -205,6 +206,7 @@ namespace ZalleDor
                 {
                     LogContact();
                 }
+                VoiceNavigation.SpeakDialogueText(lblDialogue);
             }
             else if (e.KeyChar == (char)Keys.Escape)
             {
@@ -221,6 +223,7 @@ namespace ZalleDor
         private void TextEntryGenericEnterEvent(object sender, EventArgs e)
         {
             ((TextBox)sender).SelectAll();
+            VoiceNavigation.FieldEntered((TextBox)sender);
         }
 
         private void TextEntryGenericLeaveEvent(object sender, EventArgs e)

@@ -1,11 +1,48 @@
+using System;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace ZalleDor
 {
+    /// <summary>
+    /// The size of the main window at start: the size the operator dragged it to, the screen's
+    /// working area, or the designed size.
+    /// </summary>
     public static class FormResize
     {
+        public const int ManualSizeOption = 0;
+        public const int FitToScreenOption = 1;
+        public const int DesignedSizeOption = 2;
+        public static int SizeOption;
+        public static Size ManualSize;
+
         public static void UserManualResizeBegin(Form form)
         {
+            // Dragging the border chooses the hand-made size; the size the drag ends with is kept.
+            SizeOption = ManualSizeOption;
+            form.ResizeEnd -= KeepManualSize;
+            form.ResizeEnd += KeepManualSize;
+        }
+
+        private static void KeepManualSize(object sender, EventArgs e)
+        {
+            ManualSize = ((Form)sender).ClientSize;
+        }
+
+        public static void ApplyFormSize(Form form)
+        {
+            if (SizeOption == FitToScreenOption)
+            {
+                form.Bounds = Screen.FromControl(form).WorkingArea;
+            }
+            else if (SizeOption == DesignedSizeOption || ManualSize.IsEmpty)
+            {
+                form.ClientSize = new Size(1904, 1011);
+            }
+            else
+            {
+                form.ClientSize = ManualSize;
+            }
         }
     }
 }

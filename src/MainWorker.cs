@@ -50,6 +50,10 @@ namespace ZalleDor
             "MainWorker.LogFileName", "MainWorker.ContestSecondsElapsed", "MainWorker.AllowDuplicates",
             // File menu
             // Settings menu
+            "DarkMode.BackColor", "DarkMode.ForeColor", "DarkMode.ListFont", "FormResize.SizeOption", "FormResize.ManualSize",
+            "SettingsMenu.PostContestMode", "SettingsMenu.QSOsHrThisPCOnly", "HistoryFile.FileName",
+            "SuperCheckPartial.SCPEnabled", "SuperCheckPartial.showResultsOnSeperateForm", "SuperCheckPartial.FileName",
+            "VoiceNavigation.SpeakFieldNames", "VoiceNavigation.SpeakDialogue",
             // DX spotting
             "TelnetWorker.Host", "TelnetWorker.Port", "TelnetWorker.LoginCall", "TelnetWorker.Enabled",
             "TelnetWorker.DataSource", "TelnetWorker.KeepAlive", "TelnetWorker.PlayAudio",
