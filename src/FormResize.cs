@@ -10,16 +10,14 @@ namespace ZalleDor
     /// </summary>
     public static class FormResize
     {
-        public const int ManualSizeOption = 0;
-        public const int FitToScreenOption = 1;
-        public const int DesignedSizeOption = 2;
+        // 0 the size the operator dragged, 1 fit to the screen, 2 the designed size.
         public static int SizeOption;
         public static Size ManualSize;
 
         public static void UserManualResizeBegin(Form form)
         {
             // Dragging the border chooses the hand-made size; the size the drag ends with is kept.
-            SizeOption = ManualSizeOption;
+            SizeOption = 0;
             form.ResizeEnd -= KeepManualSize;
             form.ResizeEnd += KeepManualSize;
         }
@@ -31,11 +29,11 @@ namespace ZalleDor
 
         public static void ApplyFormSize(Form form)
         {
-            if (SizeOption == FitToScreenOption)
+            if (SizeOption == 1)
             {
                 form.Bounds = Screen.FromControl(form).WorkingArea;
             }
-            else if (SizeOption == DesignedSizeOption || ManualSize.IsEmpty)
+            else if (SizeOption == 2 || ManualSize.IsEmpty)
             {
                 form.ClientSize = new Size(1904, 1011);
             }

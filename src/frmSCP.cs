@@ -26,16 +26,11 @@ namespace ZalleDor
         {
             rtbMatches = new RichTextBox();
             SuspendLayout();
-            // 
-            // rtbMatches
-            // 
             rtbMatches.Dock = DockStyle.Fill;
             rtbMatches.Font = new Font("Courier New", 12F, FontStyle.Bold);
             rtbMatches.ReadOnly = true;
             rtbMatches.TabStop = false;
-            // 
-            // frmSCP
-            // 
+
             ClientSize = new Size(500, 160);
             Controls.Add(rtbMatches);
             FormBorderStyle = FormBorderStyle.SizableToolWindow;
