@@ -33,6 +33,7 @@ namespace ZalleDor
         {
             Directory.CreateDirectory(MainWorker.userPathSettings);
             MainWorker.LoadSettings();
+            fileTimer.Interval = MainWorker.FileRefreshSeconds * 1000;
             PopulaterMasterSectionList();
             AssignLabelsAndEventsOnLoad();
             SetToolTips();
@@ -70,6 +71,7 @@ namespace ZalleDor
         private void CloseForm1Routine()
         {
             MainWorker.SaveSettings();
+            SaveMainListColumnWidths();
         }
 
         private void endToolStripMenuItem_Click(object sender, EventArgs e)

@@ -49,6 +49,7 @@ namespace ZalleDor
             "Variables.ShowSeparateDXFormOnStart", "Variables.DisplayDXSpotsSumGraphOnStartUp",
             "MainWorker.LogFileName", "MainWorker.ContestSecondsElapsed", "MainWorker.AllowDuplicates",
             // File menu
+            "MainWorker.BackupFolder", "MainWorker.FileRefreshSeconds",
             // Settings menu
             "DarkMode.BackColor", "DarkMode.ForeColor", "DarkMode.ListFont", "FormResize.SizeOption", "FormResize.ManualSize",
             "SettingsMenu.PostContestMode", "SettingsMenu.QSOsHrThisPCOnly", "HistoryFile.FileName",
@@ -128,6 +129,13 @@ namespace ZalleDor
 
         #region Log File
 
+        // The folder that receives a copy of the log each time it is saved; empty for none.
+        public static string BackupFolder = "";
+        // How often the file timer looks for a log changed by another computer.
+        public static int FileRefreshSeconds = 15;
+        // The log file's last-write time when this program last read or wrote it.
+        public static DateTime LogFileWriteTime;
+
         public static void OpenLogFile()
         {
             if (LogFileName.Length == 0)
@@ -141,6 +149,7 @@ namespace ZalleDor
                 {
                     QSOList.QSOlist.AddRange((List<VariablesQSORecord>)LogSerializer.Deserialize(fs));
                 }
+                LogFileWriteTime = File.GetLastWriteTimeUtc(LogFileName);
             }
         }
 
@@ -149,6 +158,12 @@ namespace ZalleDor
             using (FileStream fs = new FileStream(LogFileName, FileMode.Create, FileAccess.Write, FileShare.Read))
             {
                 LogSerializer.Serialize(fs, QSOList.QSOlist);
+            }
+            LogFileWriteTime = File.GetLastWriteTimeUtc(LogFileName);
+            if (BackupFolder.Length > 0)
+            {
+                Directory.CreateDirectory(BackupFolder);
+                File.Copy(LogFileName, BackupFolder + "\\" + Path.GetFileName(LogFileName.Replace('\\', '/')), true);
             }
         }
 
@@ -263,6 +278,21 @@ namespace ZalleDor
                 {
                     lv.Columns.Add(column, 100);
                 }
+                // The widths and order the operator left on closing, unless reset since.
+                int[] widths = ReadColumnSetting("\\MainListColumnWidth.xml");
+                for (int i = 0; i < widths.Length && i < lv.Columns.Count; i++)
+                {
+                    lv.Columns[i].Width = widths[i];
+                }
+                int[] order = ReadColumnSetting("\\MainListColumnOrder.xml");
+                if (order.Length == lv.Columns.Count)
+                {
+                    // Placing the columns from the first display position on keeps each in place.
+                    for (int d = 0; d < order.Length; d++)
+                    {
+                        lv.Columns[Array.IndexOf(order, d)].DisplayIndex = d;
+                    }
+                }
             }
             lv.BeginUpdate();
             lv.Items.Clear();
@@ -276,6 +306,17 @@ namespace ZalleDor
             {
                 lv.EnsureVisible(lv.Items.Count - 1);
             }
+        }
+
+        // One number per column of the main list, kept in the settings folder.
+        public static void SaveColumnSetting(string file, IEnumerable<int> values)
+        {
+            new XElement("Columns", values.Select(v => new XElement("Column", v))).Save(userPathSettings + file);
+        }
+
+        private static int[] ReadColumnSetting(string file)
+        {
+            return ApplicationPath.FileExists(userPathSettings + file) ? XElement.Load(userPathSettings + file).Elements().Select(x => (int)x).ToArray() : new int[0];
         }
 
         public static void ListCallsInMainList(Form form, ListView lv, int key)
