@@ -66,6 +66,9 @@ namespace ZalleDor
             // Network logging
             "NetworkLogging.TCPNetworkLogging", "NetworkLogging.TCPNetworkClient", "NetworkLogging.ServerAddress", "NetworkLogging.ServerPort",
             // Companion program, web score and country file
+            "N3FJPAPIClient.APIEnabled", "N3FJPAPIClient.APIHost", "N3FJPAPIClient.APIPort",
+            "WebContestStatusUploader.UploadEnabled", "WebContestStatusUploader.UploadURL",
+            "WebContestStatusUploader.UploadIntervalMinutes", "Form1.CountryFileURL",
         };
 
         private static readonly XmlSerializer LogSerializer = new XmlSerializer(typeof(List<VariablesQSORecord>));
