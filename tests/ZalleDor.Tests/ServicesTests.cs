@@ -13,14 +13,6 @@ namespace ZalleDor.Tests
 {
     public class ServicesTests
     {
-        // Runs act on the newest open form once the modal loop has shown it.
-        static void OnDialog(Action<Form> act)
-        {
-            Timer t = new Timer { Interval = 100 };
-            t.Tick += (s, e) => { t.Stop(); act(Application.OpenForms[Application.OpenForms.Count - 1]); };
-            t.Start();
-        }
-
         // A companion API on 127.0.0.1: answers NO to CHECK and OK to ADD, keeps what it got.
         static List<string> ApiServer()
         {
@@ -61,11 +53,8 @@ namespace ZalleDor.Tests
             {
                 HttpListenerContext ctx = h.GetContext();
                 body.Append(new StreamReader(ctx.Request.InputStream).ReadToEnd());
-                byte[] b = Encoding.UTF8.GetBytes(reply);
-                ctx.Response.ContentLength64 = b.Length;
-                ctx.Response.OutputStream.Write(b, 0, b.Length);
-                ctx.Response.Close();
-                h.Stop();
+                // Not stopped after: Mono's Stop can send a second answer down the same connection.
+                ctx.Response.Close(Encoding.UTF8.GetBytes(reply), true);
             });
             return url;
         }
@@ -74,13 +63,13 @@ namespace ZalleDor.Tests
         public void ApiSettingsFormSetsEnableHostAndPort()
         {
             Form1 form = Harness.Open();
-            OnDialog(f =>
+            Harness.Answer(DialogResult.OK, f =>
             {
                 frmAPISettings s = (frmAPISettings)f;
                 s.chkEnabled.Checked = true;
                 s.txtHost.Text = "localhost";
                 s.nudPort.Value = 1234;
-                s.btnOK.PerformClick();
+                Harness.Click(s, "btnOK_Click");
             });
             Harness.Click(form, "applicationProgramInterfaceAPIToolStripMenuItem_Click");
             Assert.True(N3FJPAPIClient.APIEnabled);
@@ -97,8 +86,6 @@ namespace ZalleDor.Tests
             List<string> got = ApiServer();
             N3FJPAPIClient.APIEnabled = true;
             form.txtEntryCall.Text = "K1ABC";
-            // Set as the lookup would: under the test host the shipped cty.dat is not found.
-            form.txtEntryCountryWorked.Text = "United States";
             Harness.Click(form, "txtEntryCall_Leave");
             N3FJPAPIClient.APIEnabled = false;
             Assert.Contains("United States is not yet in your master log!", form.lblDialogue.Text);
@@ -112,7 +99,6 @@ namespace ZalleDor.Tests
             Form1 form = Harness.Open();
             List<string> got = ApiServer();
             form.txtEntryCall.Text = "K1ABC";
-            form.txtEntryCountryWorked.Text = "United States";
             Harness.Click(form, "txtEntryCall_Leave");
             Assert.DoesNotContain("master log", form.lblDialogue.Text);
             Assert.Empty(got);
@@ -138,13 +124,13 @@ namespace ZalleDor.Tests
             Form1 form = Harness.Open();
             StringBuilder body = new StringBuilder();
             string url = HttpServer("Score recorded", body);
-            OnDialog(f =>
+            Harness.Answer(DialogResult.OK, f =>
             {
                 frmWebContestUploaderOther s = (frmWebContestUploaderOther)f;
                 s.chkEnabled.Checked = true;
                 s.txtURL.Text = url;
                 s.nudInterval.Value = 2;
-                s.btnOK.PerformClick();
+                Harness.Click(s, "btnOK_Click");
             });
             Harness.Click(form, "otherOnlineScoreSitesToolStripMenuItem_Click");
             WebContestStatusUploader.MinutesElapsed = 0;
@@ -168,6 +154,18 @@ namespace ZalleDor.Tests
             form.txtEntryCall.Text = "ZZ1AB";
             Assert.Equal("Testland", form.txtEntryCountryWorked.Text);
             Assert.True(File.Exists(Path.Combine(dir, "cty.dat")));
+            form.Close();
+        }
+
+        [Fact]
+        public void FailedDownloadKeepsTheCountryFile()
+        {
+            string dir = Harness.NewFolder();
+            Form1 form = Harness.Open(dir);
+            Form1.CountryFileURL = "http://127.0.0.1:1/cty.dat";
+            Harness.Click(form, "mnuDownloadCountryFiles_Click");
+            Assert.StartsWith("The country files could not be downloaded", form.lblDialogue.Text);
+            Assert.False(File.Exists(Path.Combine(dir, "cty.dat")));
             form.Close();
         }
     }
