@@ -11,6 +11,6 @@ namespace ZalleDor
         // The server listens on this address (127.0.0.1 keeps it to this PC, 0.0.0.0 opens it
         // to the network); a client connects to it.
         public static string ServerAddress = "127.0.0.1";
-        public static int ServerPort = 1100;
+        public static int ServerPort = 1101;
     }
 }
