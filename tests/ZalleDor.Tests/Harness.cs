@@ -16,6 +16,15 @@ namespace ZalleDor.Tests
     /// </summary>
     public static class Harness
     {
+        // Without a sound card each of Mono's beeps keeps a thread spinning; ALSA's null device
+        // takes them instead.
+        static Harness()
+        {
+            string alsa = Path.Combine(Path.GetTempPath(), "zalledor-asound.conf");
+            File.WriteAllText(alsa, "pcm.!default { type null }\n");
+            Environment.SetEnvironmentVariable("ALSA_CONFIG_PATH", alsa);
+        }
+
         public static string NewFolder()
         {
             string dir = Path.Combine(Path.GetTempPath(), "zalledor-" + Guid.NewGuid().ToString("N"));

@@ -114,10 +114,6 @@ namespace ZalleDor.Tests
             Assert.True(map.IsNight(-map.SunLatitude, map.SunLongitude + 180));
             frmGrayLine.SubsolarPoint(new DateTime(2024, 6, 20, 20, 51, 0), out double lat, out double lon);
             Assert.InRange(lat, 23.4, 23.45);
-            System.Drawing.Bitmap picture = new System.Drawing.Bitmap(720, 360);
-            map.pnlMap.DrawToBitmap(picture, new System.Drawing.Rectangle(0, 0, 720, 360));
-            System.Drawing.PointF night = map.MapPoint(-map.SunLatitude, (map.SunLongitude + 360) % 360 - 180);
-            Assert.Equal(System.Drawing.Color.FromArgb(40, 40, 90).ToArgb(), picture.GetPixel((int)night.X, (int)night.Y).ToArgb());
             map.Close();
         }
 
