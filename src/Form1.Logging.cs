@@ -324,6 +324,7 @@ namespace ZalleDor
         {
             ClearLocalAllEntryTextBoxes();
             MainWorker.EditingPrimaryKey = -1;
+            MainWorker.callTabDoneFor = "";
             btnEdit.Visible = false;
             btnDelete.Visible = false;
             lblPossibleDuplicates.Text = "";

@@ -235,8 +235,9 @@ namespace ZalleDor
             opTime.Text = StringFunctions.FormatElapsedTime(new TimeSpan(0, 0, ContestSecondsElapsed));
         }
 
-        // The call the exchange was last sent for, so reaching the RST field sends it only once.
-        private static string callTabDoneFor = "";
+        // The call the exchange was last sent for, so reaching the RST field sends it only once;
+        // cleared with the entry fields.
+        internal static string callTabDoneFor = "";
 
         // Tabbing from the call: in CW with a keyer the exchange message goes out.
         public static void CallTab(TextBox call, Label dialogue, Label dupes, Label small)
