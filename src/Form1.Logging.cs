@@ -265,6 +265,8 @@ namespace ZalleDor
             ThisFormTxtEntryKeypressGeneric(sender, e);
         }
 
+        // The designer wires these events; nothing beyond the shared enter and leave handlers
+        // happens on them, as with the empty handlers in Form1.cs.
         private void txtEntryCall_Enter(object sender, EventArgs e)
         {
         }
