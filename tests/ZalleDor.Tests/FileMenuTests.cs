@@ -95,8 +95,8 @@ namespace ZalleDor.Tests
         [Fact]
         public void WriteCabrillo()
         {
-            Variables.userSection = "ON";
             var f = Open("VE3AA ON", "K1ABC 7");
+            Variables.userSection = "ON";
             string log = Harness.NewFolder() + "/e.log";
             Answer("VA3XYZ|OK", log + "|Save");
             Click(f, "writeCabrillo");

@@ -23,6 +23,20 @@ namespace ZalleDor.Tests
             string alsa = Path.Combine(Path.GetTempPath(), "zalledor-asound.conf");
             File.WriteAllText(alsa, "pcm.!default { type null }\n");
             Environment.SetEnvironmentVariable("ALSA_CONFIG_PATH", alsa);
+            foreach (string name in MainWorker.SavedSettings)
+            {
+                Defaults[name] = Setting(name).GetValue(null);
+            }
+        }
+
+        // Every saved setting as the program starts, put back before each test opens Form1, so
+        // no test sees what an earlier one set.
+        static readonly System.Collections.Generic.Dictionary<string, object> Defaults = new System.Collections.Generic.Dictionary<string, object>();
+
+        static FieldInfo Setting(string name)
+        {
+            string[] parts = name.Split('.');
+            return typeof(Form1).Assembly.GetType("ZalleDor." + parts[0]).GetField(parts[1]);
         }
 
         public static string NewFolder()
@@ -34,6 +48,12 @@ namespace ZalleDor.Tests
 
         public static Form1 Open(string dir = null)
         {
+            foreach (var setting in Defaults)
+            {
+                Setting(setting.Key).SetValue(null, setting.Value);
+            }
+            MainWorker.callTabDoneFor = "";
+            MainWorker.EditingPrimaryKey = -1;
             MainWorker.userPathSettings = dir ?? NewFolder();
             MainWorker.LogFileName = "";
             Form1 form = new Form1();

@@ -20,9 +20,9 @@ namespace ZalleDor.Tests
         {
             // Put back afterwards, so nothing leaks into other tests.
             before = Settings().ToDictionary(f => f, f => f.GetValue(null));
+            form = Harness.Open(dir);
             Variables.currentBand = "20";
             Variables.currentMode = "CW";
-            form = Harness.Open(dir);
         }
 
         public void Dispose()

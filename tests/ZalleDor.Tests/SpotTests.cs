@@ -18,9 +18,9 @@ public class SpotTests : IDisposable
     private static Form1 Open()
     {
         DXSpotsList.DXSpotslist.Clear();
+        Form1 f = Harness.Open();
         TelnetWorker.Enabled = true;
         TelnetWorker.DataSource = 1;
-        Form1 f = Harness.Open();
         MainWorker.telnetWorker.OpenTelnet();
         Harness.Click(f, "mnuBand20_Click");
         Harness.Click(f, "mnuModeCW_Click");
@@ -187,13 +187,14 @@ public class SpotTests : IDisposable
     public void ShowOnStart()
     {
         Form1 f = Open();
-        Variables.userShowSettingsFormOnStartup = false;
         foreach (string h in new[] { "bandMapToolStripMenuItem", "largeDXSpotsFormToolStripMenuItem", "dXSpotsSummaryGraphToolStripMenuItem", "lblUserFrequency" })
         {
             Harness.Click(f, h + "_Click");
             f.OwnedForms.Last().Controls.OfType<CheckBox>().Single().Checked = true;
         }
-        f = Open();
+        f.Close();
+        f = Harness.Open(MainWorker.userPathSettings);
+        Variables.userShowSettingsFormOnStartup = false;
         Harness.Answer(DialogResult.OK);
         Harness.Call(f, "tmrOnStartAfterLoad_Tick", null, EventArgs.Empty);
         Assert.Equal(4, f.OwnedForms.Length);
