@@ -1,120 +1,22 @@
-using System;
-using System.Windows.Forms;
-
 namespace ZalleDor
 {
     /// <summary>
-    /// Settings of the companion program's API: whether it is used, and its host and port.
+    /// Settings of the companion program's API: whether it is used, and its host and port, in
+    /// the rig interface's dialog.
     /// </summary>
-    public class frmAPISettings : Form
+    public class frmAPISettings : frmRigInterface
     {
-        internal CheckBox chkEnabled;
-        internal Label lblHost;
-        internal TextBox txtHost;
-        internal Label lblPort;
-        internal NumericUpDown nudPort;
-        internal Button btnOK;
-        internal Button btnCancel;
-
         public frmAPISettings()
         {
-            InitializeComponent();
+            Name = "frmAPISettings";
+            Text = "Application Program Interface (API)";
+            chkEnabled.Text = "Enable my master logging program's API";
             chkEnabled.Checked = N3FJPAPIClient.APIEnabled;
             txtHost.Text = N3FJPAPIClient.APIHost;
             nudPort.Value = N3FJPAPIClient.APIPort;
         }
 
-        private void InitializeComponent()
-        {
-            chkEnabled = new CheckBox();
-            lblHost = new Label();
-            txtHost = new TextBox();
-            lblPort = new Label();
-            nudPort = new NumericUpDown();
-            btnOK = new Button();
-            btnCancel = new Button();
-            SuspendLayout();
-            // 
-            // chkEnabled
-            // 
-            chkEnabled.Location = new System.Drawing.Point(12, 12);
-            chkEnabled.Name = "chkEnabled";
-            chkEnabled.Size = new System.Drawing.Size(330, 20);
-            chkEnabled.TabIndex = 0;
-            chkEnabled.Text = "Enable the API of my master logging program";
-            // 
-            // lblHost
-            // 
-            lblHost.Location = new System.Drawing.Point(12, 45);
-            lblHost.Name = "lblHost";
-            lblHost.Size = new System.Drawing.Size(100, 20);
-            lblHost.Text = "Host";
-            // 
-            // txtHost
-            // 
-            txtHost.Location = new System.Drawing.Point(118, 42);
-            txtHost.Name = "txtHost";
-            txtHost.Size = new System.Drawing.Size(160, 20);
-            txtHost.TabIndex = 1;
-            // 
-            // lblPort
-            // 
-            lblPort.Location = new System.Drawing.Point(12, 75);
-            lblPort.Name = "lblPort";
-            lblPort.Size = new System.Drawing.Size(100, 20);
-            lblPort.Text = "Port";
-            // 
-            // nudPort
-            // 
-            nudPort.Location = new System.Drawing.Point(118, 72);
-            nudPort.Maximum = 65535;
-            nudPort.Minimum = 1;
-            nudPort.Name = "nudPort";
-            nudPort.Size = new System.Drawing.Size(80, 20);
-            nudPort.TabIndex = 2;
-            // 
-            // btnOK
-            // 
-            btnOK.DialogResult = DialogResult.OK;
-            btnOK.Location = new System.Drawing.Point(136, 110);
-            btnOK.Name = "btnOK";
-            btnOK.Size = new System.Drawing.Size(100, 28);
-            btnOK.TabIndex = 3;
-            btnOK.Text = "&OK";
-            btnOK.Click += new EventHandler(btnOK_Click);
-            // 
-            // btnCancel
-            // 
-            btnCancel.DialogResult = DialogResult.Cancel;
-            btnCancel.Location = new System.Drawing.Point(242, 110);
-            btnCancel.Name = "btnCancel";
-            btnCancel.Size = new System.Drawing.Size(100, 28);
-            btnCancel.TabIndex = 4;
-            btnCancel.Text = "&Cancel";
-            // 
-            // frmAPISettings
-            // 
-            AcceptButton = btnOK;
-            CancelButton = btnCancel;
-            ClientSize = new System.Drawing.Size(354, 150);
-            Controls.Add(chkEnabled);
-            Controls.Add(lblHost);
-            Controls.Add(txtHost);
-            Controls.Add(lblPort);
-            Controls.Add(nudPort);
-            Controls.Add(btnOK);
-            Controls.Add(btnCancel);
-            FormBorderStyle = FormBorderStyle.FixedDialog;
-            MaximizeBox = false;
-            MinimizeBox = false;
-            Name = "frmAPISettings";
-            StartPosition = FormStartPosition.CenterParent;
-            Text = "Application Program Interface (API)";
-            ResumeLayout(false);
-            PerformLayout();
-        }
-
-        private void btnOK_Click(object sender, EventArgs e)
+        protected override void KeepSettings()
         {
             N3FJPAPIClient.APIEnabled = chkEnabled.Checked;
             N3FJPAPIClient.APIHost = txtHost.Text.Trim();

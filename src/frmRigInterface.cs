@@ -5,43 +5,44 @@ namespace ZalleDor
 {
     /// <summary>
     /// The rig interface settings: whether the rig is used and where Hamlib's rigctld listens.
+    /// The API settings form is the same dialog for the companion program.
     /// </summary>
     public class frmRigInterface : Form
     {
-        internal CheckBox chkRigEnabled;
+        internal CheckBox chkEnabled;
         internal Label lblHost;
         internal TextBox txtHost;
         internal Label lblPort;
-        internal NumericUpDown numPort;
+        internal NumericUpDown nudPort;
         internal Button btnOK;
         internal Button btnCancel;
 
         public frmRigInterface()
         {
             InitializeComponent();
-            chkRigEnabled.Checked = RigInterface.RigEnabled;
+            chkEnabled.Checked = RigInterface.RigEnabled;
             txtHost.Text = RigInterface.RigHost;
-            numPort.Value = RigInterface.RigPort;
+            nudPort.Value = RigInterface.RigPort;
         }
 
         private void InitializeComponent()
         {
-            chkRigEnabled = new CheckBox();
+            chkEnabled = new CheckBox();
             lblHost = new Label();
             txtHost = new TextBox();
             lblPort = new Label();
-            numPort = new NumericUpDown();
+            nudPort = new NumericUpDown();
             btnOK = new Button();
             btnCancel = new Button();
             SuspendLayout();
             // 
-            // chkRigEnabled
+            // chkEnabled
             // 
-            chkRigEnabled.Location = new System.Drawing.Point(12, 12);
-            chkRigEnabled.Name = "chkRigEnabled";
-            chkRigEnabled.Size = new System.Drawing.Size(300, 20);
-            chkRigEnabled.TabIndex = 0;
-            chkRigEnabled.Text = "Enable the rig interface (Hamlib rigctld)";
+            chkEnabled.Location = new System.Drawing.Point(12, 12);
+            chkEnabled.Name = "chkEnabled";
+            chkEnabled.Size = new System.Drawing.Size(300, 20);
+            chkEnabled.TabIndex = 0;
+            chkEnabled.Text = "Enable the rig interface (Hamlib rigctld)";
             // 
             // lblHost
             // 
@@ -64,14 +65,14 @@ namespace ZalleDor
             lblPort.Size = new System.Drawing.Size(100, 20);
             lblPort.Text = "Port";
             // 
-            // numPort
+            // nudPort
             // 
-            numPort.Location = new System.Drawing.Point(118, 72);
-            numPort.Maximum = 65535;
-            numPort.Minimum = 1;
-            numPort.Name = "numPort";
-            numPort.Size = new System.Drawing.Size(80, 20);
-            numPort.TabIndex = 2;
+            nudPort.Location = new System.Drawing.Point(118, 72);
+            nudPort.Maximum = 65535;
+            nudPort.Minimum = 1;
+            nudPort.Name = "nudPort";
+            nudPort.Size = new System.Drawing.Size(80, 20);
+            nudPort.TabIndex = 2;
             // 
             // btnOK
             // 
@@ -96,11 +97,11 @@ namespace ZalleDor
             AcceptButton = btnOK;
             CancelButton = btnCancel;
             ClientSize = new System.Drawing.Size(324, 150);
-            Controls.Add(chkRigEnabled);
+            Controls.Add(chkEnabled);
             Controls.Add(lblHost);
             Controls.Add(txtHost);
             Controls.Add(lblPort);
-            Controls.Add(numPort);
+            Controls.Add(nudPort);
             Controls.Add(btnOK);
             Controls.Add(btnCancel);
             FormBorderStyle = FormBorderStyle.FixedDialog;
@@ -113,11 +114,17 @@ namespace ZalleDor
             PerformLayout();
         }
 
+        // The settings this form edits; the API settings form keeps its own.
+        protected virtual void KeepSettings()
+        {
+            RigInterface.RigEnabled = chkEnabled.Checked;
+            RigInterface.RigHost = txtHost.Text.Trim();
+            RigInterface.RigPort = (int)nudPort.Value;
+        }
+
         private void btnOK_Click(object sender, EventArgs e)
         {
-            RigInterface.RigEnabled = chkRigEnabled.Checked;
-            RigInterface.RigHost = txtHost.Text.Trim();
-            RigInterface.RigPort = (int)numPort.Value;
+            KeepSettings();
             MainWorker.SaveSettings();
             DialogResult = DialogResult.OK;
         }

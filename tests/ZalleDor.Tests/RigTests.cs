@@ -81,9 +81,9 @@ namespace ZalleDor.Tests
                 if (rf != null)
                 {
                     t.Stop();
-                    rf.chkRigEnabled.Checked = true;
+                    rf.chkEnabled.Checked = true;
                     rf.txtHost.Text = "127.0.0.1";
-                    rf.numPort.Value = port;
+                    rf.nudPort.Value = port;
                     rf.btnOK.PerformClick();
                 }
             };

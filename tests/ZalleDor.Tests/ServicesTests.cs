@@ -69,7 +69,7 @@ namespace ZalleDor.Tests
                 s.chkEnabled.Checked = true;
                 s.txtHost.Text = "localhost";
                 s.nudPort.Value = 1234;
-                Harness.Click(s, "btnOK_Click");
+                s.btnOK.PerformClick();
             });
             Harness.Click(form, "applicationProgramInterfaceAPIToolStripMenuItem_Click");
             Assert.True(N3FJPAPIClient.APIEnabled);
