@@ -211,6 +211,8 @@ namespace ZalleDor
         {
             fileTimer.Enabled = false;
             dialog.Filter = filter;
+            // The settings folder always exists; Mono's dialog refuses a start folder that does not.
+            dialog.InitialDirectory = MainWorker.userPathSettings;
             string path = dialog.ShowDialog() == DialogResult.OK ? dialog.FileName : "";
             fileTimer.Enabled = true;
             return path;
