@@ -20,8 +20,6 @@ namespace ZalleDor
         // The F1-F11 messages, one a line (F12 toggles keyboard sending). {CALL} is the call in
         // the entry field, {MYCALL} the user's call, {SERIAL} the serial number this contact gets.
         public static string Messages = "CQ TEST {MYCALL} TEST\n{CALL} 599 {SERIAL}\nTU {MYCALL} TEST\n{MYCALL}\n{CALL}\nAGN?\n?\n\n\n\n";
-        // Tabbing from the call sends the exchange, message F2.
-        public static bool SendExchangeOnTab;
         // The message the repeat timer sends again.
         public static int RepeatMessage = 1;
 
@@ -53,14 +51,6 @@ namespace ZalleDor
             small.Text = sent ? text : "The WinKeyer could not be opened on " + Port + ".";
             small.Visible = true;
             return sent;
-        }
-
-        public static void SendExchange(string call, Label small)
-        {
-            if (SendExchangeOnTab)
-            {
-                SendMessage(2, call, small);
-            }
         }
     }
 }

@@ -521,7 +521,7 @@ namespace ZalleDor
 					// With leaping on, a tab moves past the field as soon as it is filled.
 					if (Variables.LeapOverRSTFields)
 					{
-						SendKeys.Send("{tab}");
+						SelectNextControl(txtEntryRSTR, true, true, false, true);
 					}
 				}
 				// The sent RST is filled here as well, so both reports have defaults once the

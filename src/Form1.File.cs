@@ -166,7 +166,15 @@ namespace ZalleDor
             // With file-share networking another computer writes the same log file: read it again.
             if (ApplicationPath.FileExists(MainWorker.LogFileName) && File.GetLastWriteTimeUtc(MainWorker.LogFileName) != MainWorker.LogFileWriteTime)
             {
-                OpenLog();
+                // A file the other computer is still writing can't be read yet: the list stays and
+                // the next tick tries again.
+                try
+                {
+                    OpenLog();
+                }
+                catch (InvalidOperationException)
+                {
+                }
             }
         }
 

@@ -343,18 +343,20 @@ namespace ZalleDor
             }
         }
 
-        // Earlier contacts with this call on the current band and mode group, the contact being
-        // edited left out.
+        // Earlier contacts with this call on the current band and mode group, or on the band and
+        // mode of the contact being edited, that contact left out.
         private int DupeCheckForm1TabFromCall()
         {
-            string mode = RigInterface.PH_CWorDig(Variables.currentMode);
-            int dupes = QSOList.QSOlist.Count(q => q.fldCall == txtEntryCall.Text && q.fldBand == Variables.currentBand && q.fldModeContest == mode && q.fldPrimaryKey != MainWorker.EditingPrimaryKey);
+            bool editing = MainWorker.EditingPrimaryKey != -1;
+            string band = editing ? txtEntryBand.Text : Variables.currentBand;
+            string mode = RigInterface.PH_CWorDig(editing ? txtEntryMode.Text : Variables.currentMode);
+            int dupes = QSOList.QSOlist.Count(q => q.fldCall == txtEntryCall.Text && q.fldBand == band && q.fldModeContest == mode && q.fldPrimaryKey != MainWorker.EditingPrimaryKey);
             lblPossibleDuplicates.Text = "";
             if (dupes > 0)
             {
                 SystemSounds.Beep.Play();
-                lblPossibleDuplicates.Text = txtEntryCall.Text + " was worked " + dupes + " time(s) on " + Variables.currentBand + " " + mode + ".";
-                lblDialogue.Text = txtEntryCall.Text + " is a duplicate on " + Variables.currentBand + " " + mode + "!";
+                lblPossibleDuplicates.Text = txtEntryCall.Text + " was worked " + dupes + " time(s) on " + band + " " + mode + ".";
+                lblDialogue.Text = txtEntryCall.Text + " is a duplicate on " + band + " " + mode + "!";
             }
             return dupes;
         }

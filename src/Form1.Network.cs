@@ -154,6 +154,12 @@ namespace ZalleDor
         private void ContactFromClient(string transaction, VariablesQSORecord qso)
         {
             int i = QSOList.QSOlist.FindIndex(q => q.fldPrimaryKey == qso.fldPrimaryKey);
+            // An unregistered server's log takes no more than 30 contacts, its clients' included;
+            // the client then hears nothing back and says so.
+            if (transaction == "ADD" && Variables.userPasswordStatus != "4.1" && QSOList.QSOlist.Count >= 30)
+            {
+                return;
+            }
             if (transaction == "ADD")
             {
                 // The server numbers the contact, as two clients may have sent the same key.

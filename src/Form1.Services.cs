@@ -9,7 +9,7 @@ namespace ZalleDor
     public partial class Form1 : Form
     {
         // Where Download Country Files fetches cty.dat from; kept with the settings.
-        public static string CountryFileURL = "http://127.0.0.1:8000/cty.dat";
+        public static string CountryFileURL = "https://www.country-files.com/cty/cty.dat";
 
         private void applicationProgramInterfaceAPIToolStripMenuItem_Click(object sender, EventArgs e)
         {

@@ -297,6 +297,8 @@ namespace ZalleDor
             ResetSectionColors();
             foreach (VariablesQSORecord qso in QSOList.QSOlist)
                 ColorSectionsWorkedSingle(qso.fldSPCNum, qso.fldBand, qso.fldModeContest);
+            // Sections the listed spots still need keep their colour through every recolouring.
+            ColorNeededSpots();
         }
 
         #endregion

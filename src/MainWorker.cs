@@ -62,14 +62,14 @@ namespace ZalleDor
             // Rig interface
             "RigInterface.RigEnabled", "RigInterface.RigHost", "RigInterface.RigPort",
             // Transmit
-            "CW.KeyingOption", "CW.Port", "CW.Messages", "CW.RepeatDelay", "CW.ShowMiniOnStartup", "CW.SendExchangeOnTab",
+            "CW.KeyingOption", "CW.Port", "CW.Messages", "CW.RepeatDelay", "CW.ShowMiniOnStartup",
             "Phone.WavFiles",
             // Network logging
             "NetworkLogging.TCPNetworkLogging", "NetworkLogging.TCPNetworkClient", "NetworkLogging.ServerAddress", "NetworkLogging.ServerPort",
             // Companion program, web score and country file
             "N3FJPAPIClient.APIEnabled", "N3FJPAPIClient.APIHost", "N3FJPAPIClient.APIPort",
             "WebContestStatusUploader.UploadEnabled", "WebContestStatusUploader.UploadURL",
-            "WebContestStatusUploader.UploadIntervalMinutes", "Form1.CountryFileURL",
+            "Form1.CountryFileURL",
         };
 
         private static readonly XmlSerializer LogSerializer = new XmlSerializer(typeof(List<VariablesQSORecord>));
@@ -145,15 +145,18 @@ namespace ZalleDor
             {
                 LogFileName = userPathSettings + "\\LogData.xml";
             }
-            QSOList.QSOlist.Clear();
+            List<VariablesQSORecord> log = new List<VariablesQSORecord>();
             if (ApplicationPath.FileExists(LogFileName))
             {
                 using (FileStream fs = new FileStream(LogFileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
                 {
-                    QSOList.QSOlist.AddRange((List<VariablesQSORecord>)LogSerializer.Deserialize(fs));
+                    log = (List<VariablesQSORecord>)LogSerializer.Deserialize(fs);
                 }
                 LogFileWriteTime = File.GetLastWriteTimeUtc(LogFileName);
             }
+            // The log in memory is replaced only once the whole file has been read.
+            QSOList.QSOlist.Clear();
+            QSOList.QSOlist.AddRange(log);
         }
 
         public static void SaveLogFile()
@@ -239,13 +242,13 @@ namespace ZalleDor
         // cleared with the entry fields.
         internal static string callTabDoneFor = "";
 
-        // Tabbing from the call: in CW with a keyer the exchange message goes out.
+        // Tabbing from the call: in CW with a keyer the exchange message, F2, goes out.
         public static void CallTab(TextBox call, Label dialogue, Label dupes, Label small)
         {
             callTabDoneFor = call.Text;
             if (Variables.currentMode == "CW" && CW.KeyingOption > 0)
             {
-                CW.SendExchange(call.Text, small);
+                CW.SendMessage(2, call.Text, small);
             }
         }
 

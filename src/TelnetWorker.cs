@@ -49,8 +49,8 @@ namespace ZalleDor
         public void OpenTelnet()
         {
             Form1 form = Application.OpenForms.OfType<Form1>().LastOrDefault();
-            client?.Close();
-            client = null;
+            // Cleared before it is closed, so its reader thread sees it is no longer the current one.
+            Interlocked.Exchange(ref client, null)?.Close();
             form.ShowSpotControls(TelnetEnabled());
             if (TelnetEnabled() && DataSource == 0)
             {

@@ -6,7 +6,7 @@ using System.Text;
 namespace ZalleDor
 {
     /// <summary>
-    /// Posts the score to a score server's URL every few minutes while enabled. Form1 keeps the
+    /// Posts the score to a score server's URL every 5 minutes while enabled. Form1 keeps the
     /// values current and its minute timer calls MinuteTick.
     /// </summary>
     public static class WebContestStatusUploader
@@ -19,7 +19,6 @@ namespace ZalleDor
         public static string Q60 = "0";
         public static bool UploadEnabled = false;
         public static string UploadURL = "http://127.0.0.1:8001/";
-        public static int UploadIntervalMinutes = 5;
         public static int MinutesElapsed;
         // What the last upload brought back, shown on the settings form.
         public static string LastStatus = "";
@@ -27,7 +26,7 @@ namespace ZalleDor
         public static void MinuteTick()
         {
             MinutesElapsed++;
-            if (!UploadEnabled || MinutesElapsed < UploadIntervalMinutes)
+            if (!UploadEnabled || MinutesElapsed < 5)
             {
                 return;
             }

@@ -32,7 +32,7 @@ namespace ZalleDor
             catch (IOException) when (File.Exists(name))
             {
                 // Mono's SerialPort refuses a pseudo-terminal (it cannot set modem lines on one),
-                // as the WinKeyer stand-in uses; the terminal is then read and written as a file.
+                // as virtual serial-port programs give; the terminal is then read and written as a file.
                 reader = new FileStream(name, FileMode.Open, FileAccess.Read, FileShare.ReadWrite, 1);
                 writer = new FileStream(name, FileMode.Open, FileAccess.Write, FileShare.ReadWrite, 1);
             }

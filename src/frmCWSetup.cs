@@ -6,7 +6,7 @@ namespace ZalleDor
 {
     /// <summary>
     /// CW Setup: the keying option and the WinKeyer's port, the F1-F11 messages, the repeat
-    /// delay, the mini form on start and the exchange sent on tabbing from the call.
+    /// delay and the mini form on start.
     /// </summary>
     public class frmCWSetup : Form
     {
@@ -19,7 +19,6 @@ namespace ZalleDor
         internal Label lblRepeatDelay;
         internal NumericUpDown nudRepeatDelay;
         internal CheckBox chkShowMini;
-        internal CheckBox chkExchangeOnTab;
         internal Button btnOK;
         internal Button btnCancel;
 
@@ -35,7 +34,6 @@ namespace ZalleDor
             }
             nudRepeatDelay.Value = (decimal)CW.RepeatDelay;
             chkShowMini.Checked = CW.ShowMiniOnStartup;
-            chkExchangeOnTab.Checked = CW.SendExchangeOnTab;
         }
 
         private void InitializeComponent()
@@ -49,7 +47,6 @@ namespace ZalleDor
             lblRepeatDelay = new Label();
             nudRepeatDelay = new NumericUpDown();
             chkShowMini = new CheckBox();
-            chkExchangeOnTab = new CheckBox();
             btnOK = new Button();
             btnCancel = new Button();
             SuspendLayout();
@@ -87,21 +84,18 @@ namespace ZalleDor
             chkShowMini.Location = new System.Drawing.Point(12, 418);
             chkShowMini.Size = new System.Drawing.Size(488, 22);
             chkShowMini.Text = "Show the CW mini form on start";
-            chkExchangeOnTab.Location = new System.Drawing.Point(12, 444);
-            chkExchangeOnTab.Size = new System.Drawing.Size(488, 22);
-            chkExchangeOnTab.Text = "Send the exchange (F2) when tabbing from the call";
-            btnOK.Location = new System.Drawing.Point(294, 478);
+            btnOK.Location = new System.Drawing.Point(294, 452);
             btnOK.Size = new System.Drawing.Size(100, 28);
             btnOK.Text = "&OK";
             btnOK.Click += new EventHandler(btnOK_Click);
             btnCancel.DialogResult = DialogResult.Cancel;
-            btnCancel.Location = new System.Drawing.Point(400, 478);
+            btnCancel.Location = new System.Drawing.Point(400, 452);
             btnCancel.Size = new System.Drawing.Size(100, 28);
             btnCancel.Text = "&Cancel";
             AcceptButton = btnOK;
             CancelButton = btnCancel;
-            ClientSize = new System.Drawing.Size(512, 518);
-            Controls.AddRange(new Control[] { lblKeying, cboKeying, lblPort, txtPort, lblMacros, lblRepeatDelay, nudRepeatDelay, chkShowMini, chkExchangeOnTab, btnOK, btnCancel });
+            ClientSize = new System.Drawing.Size(512, 492);
+            Controls.AddRange(new Control[] { lblKeying, cboKeying, lblPort, txtPort, lblMacros, lblRepeatDelay, nudRepeatDelay, chkShowMini, btnOK, btnCancel });
             FormBorderStyle = FormBorderStyle.FixedDialog;
             MaximizeBox = false;
             MinimizeBox = false;
@@ -119,7 +113,6 @@ namespace ZalleDor
             CW.Messages = string.Join("\n", txtMessages.Select(t => t.Text.Trim()));
             CW.RepeatDelay = (double)nudRepeatDelay.Value;
             CW.ShowMiniOnStartup = chkShowMini.Checked;
-            CW.SendExchangeOnTab = chkExchangeOnTab.Checked;
             DialogResult = DialogResult.OK;
         }
     }

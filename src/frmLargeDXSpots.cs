@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace ZalleDor
@@ -67,7 +68,8 @@ namespace ZalleDor
             lvSpots.Items.Clear();
             foreach (ListViewItem item in spots.Items)
             {
-                lvSpots.Items.Add((ListViewItem)item.Clone());
+                // New items from the texts: under Mono a clone keeps the small list's row layout.
+                lvSpots.Items.Add(new ListViewItem(item.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text).ToArray()));
             }
             base.Refresh();
         }

@@ -4,16 +4,14 @@ using System.Windows.Forms;
 namespace ZalleDor
 {
     /// <summary>
-    /// Settings of the contest status upload: whether it runs, the score server's URL and the
-    /// minutes between uploads; shows what the last upload brought back.
+    /// Settings of the contest status upload: whether it runs and the score server's URL; shows
+    /// what the last upload brought back.
     /// </summary>
     public class frmWebContestUploaderOther : Form
     {
         internal CheckBox chkEnabled;
         internal Label lblURL;
         internal TextBox txtURL;
-        internal Label lblInterval;
-        internal NumericUpDown nudInterval;
         internal Label lblStatus;
         internal Button btnOK;
         internal Button btnCancel;
@@ -23,7 +21,6 @@ namespace ZalleDor
             InitializeComponent();
             chkEnabled.Checked = WebContestStatusUploader.UploadEnabled;
             txtURL.Text = WebContestStatusUploader.UploadURL;
-            nudInterval.Value = WebContestStatusUploader.UploadIntervalMinutes;
             lblStatus.Text = WebContestStatusUploader.LastStatus;
         }
 
@@ -32,8 +29,6 @@ namespace ZalleDor
             chkEnabled = new CheckBox();
             lblURL = new Label();
             txtURL = new TextBox();
-            lblInterval = new Label();
-            nudInterval = new NumericUpDown();
             lblStatus = new Label();
             btnOK = new Button();
             btnCancel = new Button();
@@ -61,57 +56,39 @@ namespace ZalleDor
             txtURL.Size = new System.Drawing.Size(274, 20);
             txtURL.TabIndex = 1;
             // 
-            // lblInterval
-            // 
-            lblInterval.Location = new System.Drawing.Point(12, 75);
-            lblInterval.Name = "lblInterval";
-            lblInterval.Size = new System.Drawing.Size(140, 20);
-            lblInterval.Text = "Upload Every (Min.)";
-            // 
-            // nudInterval
-            // 
-            nudInterval.Location = new System.Drawing.Point(158, 72);
-            nudInterval.Maximum = 60;
-            nudInterval.Minimum = 1;
-            nudInterval.Name = "nudInterval";
-            nudInterval.Size = new System.Drawing.Size(60, 20);
-            nudInterval.TabIndex = 2;
-            // 
             // lblStatus
             // 
-            lblStatus.Location = new System.Drawing.Point(12, 102);
+            lblStatus.Location = new System.Drawing.Point(12, 72);
             lblStatus.Name = "lblStatus";
             lblStatus.Size = new System.Drawing.Size(420, 40);
             // 
             // btnOK
             // 
             btnOK.DialogResult = DialogResult.OK;
-            btnOK.Location = new System.Drawing.Point(226, 148);
+            btnOK.Location = new System.Drawing.Point(226, 118);
             btnOK.Name = "btnOK";
             btnOK.Size = new System.Drawing.Size(100, 28);
-            btnOK.TabIndex = 3;
+            btnOK.TabIndex = 2;
             btnOK.Text = "&OK";
             btnOK.Click += new EventHandler(btnOK_Click);
             // 
             // btnCancel
             // 
             btnCancel.DialogResult = DialogResult.Cancel;
-            btnCancel.Location = new System.Drawing.Point(332, 148);
+            btnCancel.Location = new System.Drawing.Point(332, 118);
             btnCancel.Name = "btnCancel";
             btnCancel.Size = new System.Drawing.Size(100, 28);
-            btnCancel.TabIndex = 4;
+            btnCancel.TabIndex = 3;
             btnCancel.Text = "&Cancel";
             // 
             // frmWebContestUploaderOther
             // 
             AcceptButton = btnOK;
             CancelButton = btnCancel;
-            ClientSize = new System.Drawing.Size(444, 188);
+            ClientSize = new System.Drawing.Size(444, 158);
             Controls.Add(chkEnabled);
             Controls.Add(lblURL);
             Controls.Add(txtURL);
-            Controls.Add(lblInterval);
-            Controls.Add(nudInterval);
             Controls.Add(lblStatus);
             Controls.Add(btnOK);
             Controls.Add(btnCancel);
@@ -129,7 +106,6 @@ namespace ZalleDor
         {
             WebContestStatusUploader.UploadEnabled = chkEnabled.Checked;
             WebContestStatusUploader.UploadURL = txtURL.Text.Trim();
-            WebContestStatusUploader.UploadIntervalMinutes = (int)nudInterval.Value;
         }
     }
 }

@@ -156,18 +156,53 @@ namespace ZalleDor.Tests
         [Fact]
         public void AdifAndCabrilloRules()
         {
-            string adi = Harness.NewFolder() + "/i.adi";
+            var f = Open();
+            string dir = Harness.NewFolder(), adi = dir + "/i.adi";
             File.WriteAllText(adi, "<x> <eoh><call:6:S>ve3rhq<Band:3>40m<MODE:3>SSB<QSO_DATE:8>20240701<TIME_ON:6>153012<state:2>on<eor><CALL:4>VE3A<FREQ:5>7.012<SRX:1>9<COUNTRY:6>Canada<EOR>");
-            var q = AdifFile.Read(adi);
+            Answer(adi + "|Open", dir + "/o.adi|Save", "K1XYZ|OK", dir + "/c.log|Save");
+            Click(f, "mnuImportAdif");
+            var q = QSOList.QSOlist;
             Assert.Equal("VE3RHQ 40 PH ON 2024/07/01 15:30 20 VE3A 40  9  00:00 10", string.Join(" ", q.Select(r => string.Join(" ", r.fldCall, r.fldBand, r.fldModeContest, r.fldSPCNum, r.fldDateStr, r.fldTimeOnStr, r.fldPoints))));
             q[0].fldBand = "70cm";
-            AdifFile.Write(adi, q);
-            Assert.Contains("<CALL:6>VE3RHQ <BAND:4>70CM <MODE:3>SSB <QSO_DATE:8>20240701 <TIME_ON:4>1530", File.ReadAllText(adi));
+            Click(f, "mnuExportADIF");
+            Assert.Contains("<CALL:6>VE3RHQ <BAND:4>70CM <MODE:3>SSB <QSO_DATE:8>20240701 <TIME_ON:4>1530", File.ReadAllText(dir + "/o.adi"));
             // Outside Canada the serial is sent.
             Variables.userCountry = "USA";
-            var c = new VariablesQSORecord { fldCall = "W1AW", fldMode = "RTTY", fldFrequency = "7.0401", fldSPCNum = "ON", fldSerialNoSent = "12", fldDateStr = "2024/12/28", fldTimeOnStr = "00:05" };
-            Assert.Matches("^QSO:  7040 DG 2024-12-28 0005 K1XYZ +599 12 +W1AW +599 ON$", CabrilloFile.QSOLine(c, "K1XYZ"));
+            q.Add(new VariablesQSORecord { fldCall = "W1AW", fldMode = "RTTY", fldFrequency = "7.0401", fldSPCNum = "ON", fldSerialNoSent = "12", fldDateStr = "2024/12/28", fldTimeOnStr = "00:05" });
+            Click(f, "writeCabrillo");
             Variables.userCountry = "Canada";
+            Assert.Matches("\nQSO:  7040 DG 2024-12-28 0005 K1XYZ +599 12 +W1AW +599 ON\r?\n", File.ReadAllText(dir + "/c.log"));
+        }
+
+        [Fact]
+        public void AdifImportStopsAtTheUnregisteredLimit()
+        {
+            var f = Open();
+            for (int i = 1; i <= 28; i++)
+            {
+                QSOList.QSOlist.Add(new VariablesQSORecord { fldPrimaryKey = i, fldCall = "VE3A" + i });
+            }
+            string adi = Harness.NewFolder() + "/l.adi";
+            File.WriteAllText(adi, "<eoh><CALL:3>K1A<eor><CALL:3>K2B<eor><CALL:3>K3C<eor>");
+            Answer(adi + "|Open");
+            Click(f, "mnuImportAdif");
+            Assert.Equal(30, QSOList.QSOlist.Count);
+            Assert.Contains("1 were left out", f.lblDialogue.Text);
+        }
+
+        [Fact]
+        public void FileTimerKeepsTheListWhileTheLogIsHalfWritten()
+        {
+            var f = Open("VE3AA ON", "VE3BB ON");
+            string log = MainWorker.LogFileName, text = File.ReadAllText(log);
+            File.WriteAllText(log, text.Substring(0, text.Length / 2));
+            File.SetLastWriteTimeUtc(log, DateTime.UtcNow.AddMinutes(1));
+            Click(f, "fileTimer");
+            Assert.Equal("VE3AA VE3BB", Calls(f));
+            File.WriteAllText(log, text.Replace("VE3BB", "VE3CC"));
+            File.SetLastWriteTimeUtc(log, DateTime.UtcNow.AddMinutes(2));
+            Click(f, "fileTimer");
+            Assert.Equal("VE3AA VE3CC", Calls(f));
         }
     }
 }

@@ -185,6 +185,32 @@ namespace ZalleDor.Tests
         }
 
         [Fact]
+        public void EditKeepsTheContactsOwnBandForTheDupeCheck()
+        {
+            Form1 form = OpenOn20CW();
+            Harness.Log(form, "VE3XYZ", "599", "ON");
+            Harness.Click(form, "mnuBand40_Click");
+            Harness.Log(form, "VE3XYZ", "599", "ON");
+            form.listView1.Items[0].Selected = true;
+            Harness.Click(form, "listView1_Click");
+            form.txtEntrySpcNum.Text = "QC";
+            Harness.Click(form, "btnEdit_Click");
+            Assert.Equal("QC", QSOList.QSOlist[0].fldSPCNum);
+        }
+
+        [Fact]
+        public void LeapOverRstMovesOnToTheExchange()
+        {
+            Form1 form = OpenOn20CW();
+            Variables.LeapOverRSTFields = true;
+            form.ActiveControl = form.txtEntryCall;
+            form.txtEntryCall.Text = "VE5QQ";
+            Harness.Key(form.txtEntryCall, ' ');
+            Assert.Equal("599", form.txtEntryRSTR.Text);
+            Assert.Same(form.txtEntrySpcNum, form.ActiveControl);
+        }
+
+        [Fact]
         public void UnregisteredLogTakesNoMoreThanThirty()
         {
             Form1 form = OpenOn20CW();
@@ -211,15 +237,22 @@ namespace ZalleDor.Tests
         }
 
         [Fact]
-        public void SplashRefusesEveryPasswordAndExitAborts()
+        public void RegisterRefusesThePassword()
         {
-            frmSplash splash = new frmSplash();
-            splash.txtCall.Text = "VE3XYZ";
-            splash.txtPassword.Text = "anything";
-            Harness.Click(splash, "btnRegister_Click");
-            Assert.Contains("not valid", splash.lblStatus.Text);
-            Assert.NotEqual("4.1", Variables.userPasswordStatus);
-            Assert.Equal(DialogResult.Abort, splash.btnExit.DialogResult);
+            Form1 form = Harness.Open();
+            Variables.userPasswordStatus = "";
+            string status = "";
+            Harness.Answer(DialogResult.OK, d =>
+            {
+                frmSplash splash = (frmSplash)d;
+                splash.txtCall.Text = "VE3XYZ";
+                splash.txtPassword.Text = "anything";
+                splash.btnRegister.PerformClick();
+                status = splash.lblStatus.Text;
+            });
+            Harness.Click(form, "registerToolStripMenuItem_Click");
+            Assert.Contains("not valid", status);
+            Assert.EndsWith("Unregistered", form.Text);
         }
     }
 }

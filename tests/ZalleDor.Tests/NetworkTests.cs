@@ -159,6 +159,20 @@ namespace ZalleDor.Tests
         }
 
         [Fact]
+        public void UnregisteredServerRefusesTheThirtyFirstContact()
+        {
+            Open(false);
+            for (int i = 1; i <= 30; i++)
+            {
+                QSOList.QSOlist.Add(new VariablesQSORecord { fldPrimaryKey = i, fldCall = "VE3A" + i });
+            }
+            peer.SendFromClientToServer(M("ADD", Contact(31, "VE3AB")));
+            peer.SendFromClientToServer("<BOR><NTWK><CHECK>");
+            Got("<COUNT>30</COUNT>");
+            Assert.DoesNotContain(QSOList.QSOlist, q => q.fldCall == "VE3AB");
+        }
+
+        [Fact]
         public void ClientEntryIsConfirmedByServersLog()
         {
             Open(true);
@@ -200,7 +214,7 @@ namespace ZalleDor.Tests
         public void ServerRelaysSpotsToClients()
         {
             Open(false);
-            Harness.Call(form, "RelaySpotToClients", "DX de VA3QQ:  14025.0  VE3AB  ON  1424Z");
+            form.TCPDataHasArrived("DX de VA3QQ:  14025.0  VE3AB  ON  1424Z");
             Got("DX de VA3QQ:", "VE3AB");
         }
 

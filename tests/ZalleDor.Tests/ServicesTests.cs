@@ -129,11 +129,10 @@ namespace ZalleDor.Tests
                 frmWebContestUploaderOther s = (frmWebContestUploaderOther)f;
                 s.chkEnabled.Checked = true;
                 s.txtURL.Text = url;
-                s.nudInterval.Value = 2;
                 Harness.Click(s, "btnOK_Click");
             });
             Harness.Click(form, "otherOnlineScoreSitesToolStripMenuItem_Click");
-            WebContestStatusUploader.MinutesElapsed = 0;
+            WebContestStatusUploader.MinutesElapsed = 3;
             WebContestStatusUploader.ValueScore4 = "552";
             Harness.Click(form, "tmrMinute_Tick");
             Assert.Equal("", body.ToString());

@@ -110,6 +110,16 @@ public class SpotTests : IDisposable
     }
 
     [Fact]
+    public void NeededColourStaysThroughBandChanges()
+    {
+        Form1 f = Open();
+        Spot(f, "VE7ABC", "14025.0", "BC");
+        Harness.Click(f, "mnuBand40_Click");
+        Harness.Click(f, "mnuBand20_Click");
+        Assert.Equal(Variables.MultiplierColorNeededSpot, f.lblSec20BC.ForeColor);
+    }
+
+    [Fact]
     public void BandMapAndLargeSpotsForm()
     {
         Form1 f = Open();
@@ -203,10 +213,14 @@ public class SpotTests : IDisposable
     [Fact]
     public void SpotLineParsing()
     {
-        VariablesDXSpotRecord d = TelnetWorker.ParseSpotLine("DX de VA3QQ-#:  21446.5  va7q   BC  up 2   1424Z FN03");
-        Assert.Equal("VA3QQ-# 21.4465 VA7Q BC up 2 1424Z", string.Join(" ", d.dxSpotter, d.dxFrequency, d.dxCall, d.dxComments, d.dxTime));
-        d = TelnetWorker.ParseSpotLine("DX de W3LPL-2:14025.0 K1AA");
-        Assert.Matches(@"^\d{4}Z$", d.dxComments + d.dxTime);
-        Assert.Null(TelnetWorker.ParseSpotLine("DX de VA3QQ: abc K1AA 1424Z"));
+        Form1 f = Open();
+        string now = DateTime.UtcNow.ToString("HHmm") + "Z";
+        f.TCPDataHasArrived("DX de VA3QQ-#:  21446.5  va7q   BC  up 2   " + now + " FN03");
+        f.TCPDataHasArrived("DX de W3LPL-2:14025.0 K1AA");
+        f.TCPDataHasArrived("DX de VA3QQ: abc K1AA 1424Z");
+        VariablesDXSpotRecord d = DXSpotsList.DXSpotslist[0];
+        Assert.Equal("VA3QQ-# 21.4465 VA7Q BC up 2 " + now, string.Join(" ", d.dxSpotter, d.dxFrequency, d.dxCall, d.dxComments, d.dxTime));
+        Assert.Matches(@"^\d{4}Z$", DXSpotsList.DXSpotslist[1].dxComments + DXSpotsList.DXSpotslist[1].dxTime);
+        Assert.Equal(2, f.lvDXSpot.Items.Count);
     }
 }

@@ -52,7 +52,7 @@ namespace ZalleDor.Tests
         {
             Winkey.Close();
             CW.KeyingOption = 0;
-            CW.RepeatOn = CW.keyboardSending = CW.SendExchangeOnTab = CW.ShowMiniOnStartup = false;
+            CW.RepeatOn = CW.keyboardSending = CW.ShowMiniOnStartup = false;
             form.Close();
             socat.Kill();
         }
@@ -108,25 +108,24 @@ namespace ZalleDor.Tests
                 f.txtMessages[0].Text = "CQ RAC {MYCALL}";
                 f.nudRepeatDelay.Value = 3.5M;
                 f.chkShowMini.Checked = true;
-                f.chkExchangeOnTab.Checked = true;
                 Harness.Click(f, "btnOK_Click");
             });
             Harness.Click(form, "cWSetupToolStripMenuItem_Click");
             Assert.Equal(3, CW.KeyingOption);
             Assert.Equal("CQ RAC {MYCALL}", CW.Line(CW.Messages, 1));
             Assert.Equal(3.5, CW.RepeatDelay);
-            Assert.True(CW.ShowMiniOnStartup && CW.SendExchangeOnTab);
+            Assert.True(CW.ShowMiniOnStartup);
             Assert.Equal("WinKeyer version 23 is ready on " + link + ".", form.lblDialogue.Text);
         }
 
         [Fact]
         public void FKeySendsCallAndSerial()
         {
-            CW.Messages = "CQ\n{CALL} 599 {SERIAL}";
+            CW.Messages = "CQ\n{CALL} de {MYCALL} 599 {SERIAL} ";
             form.txtEntryCall.Text = "VE3ABC";
             Key(Keys.F2);
-            Sent("VE3ABC 599 1");
-            Assert.Equal("VE3ABC 599 1", form.lblSmallDialogue.Text);
+            Sent("VE3ABC DE VE3XYZ 599 1");
+            Assert.Equal("VE3ABC DE VE3XYZ 599 1", form.lblSmallDialogue.Text);
         }
 
         [Fact]
@@ -179,7 +178,6 @@ namespace ZalleDor.Tests
         public void TabFromCallSendsExchange()
         {
             CW.Messages = "CQ\n{CALL} 599 {SERIAL}";
-            CW.SendExchangeOnTab = true;
             form.txtEntryCall.Text = "K1ABC";
             Harness.Call(form, "txtEntryRSTR_Enter", form, EventArgs.Empty);
             Sent("K1ABC 599 1");
@@ -202,13 +200,6 @@ namespace ZalleDor.Tests
             Assert.Equal(wav, Phone.Player.SoundLocation);
             Key(Keys.F4);
             Assert.StartsWith("No wav file was found for F4.", form.lblDialogue.Text);
-        }
-
-        [Fact]
-        public void MacrosAreFilledAndUpperCased()
-        {
-            QSOList.QSOlist.Add(new VariablesQSORecord());
-            Assert.Equal("TU K1ABC DE VE3XYZ NR 2", CW.FillMacros(" tu {CALL} de {MYCALL} nr {SERIAL} ", "K1ABC"));
         }
 
         [Fact]
