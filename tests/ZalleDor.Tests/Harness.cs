@@ -54,6 +54,7 @@ namespace ZalleDor.Tests
             }
             MainWorker.callTabDoneFor = "";
             MainWorker.EditingPrimaryKey = -1;
+            DXSpotsList.DXSpotslist.Clear();
             MainWorker.userPathSettings = dir ?? NewFolder();
             MainWorker.LogFileName = "";
             Form1 form = new Form1();
