@@ -265,9 +265,6 @@ namespace ZalleDor
         private void lblRecentContacts_Click(object sender, EventArgs e)
         {
             MainWorker.CopyLastContactToClipboard();
-            // Clicking the label also feeds a fixed spot line into the TCP handler, as if it had
-            // come from the network.
-            TCPDataHasArrived("DX de VA3QQ:     21446.0  VA7Q         BC                                 1424Z");
         }
 
         private void ColorSectionsWorkedSingle(string section, string band, string modeTsT)

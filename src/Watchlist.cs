@@ -21,8 +21,8 @@ namespace ZalleDor
             string WatchListFileName = MainWorker.userPathSettings;
 
             // The user settings path is turned into the companion program's folder by swapping
-            // every "RAC" for "ACLog"; any other "RAC" in the path is swapped too.
-            WatchListFileName = WatchListFileName.Replace("RAC", "ACLog");
+            // its last folder, "RAC", for "ACLog".
+            WatchListFileName = System.Text.RegularExpressions.Regex.Replace(WatchListFileName, "RAC$", "ACLog");
 
             // Is there an ACLog folder
             if (ApplicationPath.DirectoryExists(WatchListFileName) == true)
@@ -46,11 +46,9 @@ namespace ZalleDor
 
                             List<String> Temp = StringFunctions.ParseCommaDelimitedData(Entry);
 
-                            // Each line must hold at least two comma-separated fields; a line with
-                            // fewer throws, the message box shows, and lines after it are not
-                            // loaded.
+                            // A line holding only a call has no description.
                             newEntry.Call = Temp[0];
-                            newEntry.Description = Temp[1];
+                            newEntry.Description = Temp.Count > 1 ? Temp[1] : "";
 
                             WatchListRecords.WatchlistRecords.Add(newEntry);
                         }

@@ -115,6 +115,10 @@ namespace ZalleDor.Tests
             Assert.Equal("00:00:00", f.lblOperatingTime.Text);
             Click(f, "copyListed");
             Assert.StartsWith("VE3AA\t20\tCW", Clipboard.GetText());
+            Clipboard.Clear();
+            Click(f, "lblRecentContacts");
+            Assert.StartsWith("VE3AA\t20\tCW", Clipboard.GetText());
+            Assert.Empty(DXSpotsList.DXSpotslist);
             Click(f, "showFileLocations");
             Assert.Contains(MainWorker.LogFileName, Shown);
             Click(f, "mnuBackupOptions");
