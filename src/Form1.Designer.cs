@@ -1103,9 +1103,9 @@ namespace ZalleDor
             // 
             applicationProgramInterfaceAPIToolStripMenuItem.Name = "applicationProgramInterfaceAPIToolStripMenuItem";
             applicationProgramInterfaceAPIToolStripMenuItem.Size = new System.Drawing.Size(440, 22);
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
+            InitializeMenusAndEntryFields();
+            InitializeLabels();
+            InitializeControlsAndTimers();
         }
 
         private System.ComponentModel.IContainer components = null;

@@ -31,7 +31,7 @@ namespace ZalleDor
 
         #region UI Elements
 
-        private void InitializeComponentPart2()
+        private void InitializeMenusAndEntryFields()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             this.applicationProgramInterfaceAPIToolStripMenuItem.Text = "Application Program Interface (API)...";

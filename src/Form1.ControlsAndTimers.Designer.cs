@@ -3,10 +3,10 @@ namespace ZalleDor
     public partial class Form1 : System.Windows.Forms.Form
     {
         /// <summary>
-        /// The section labels Part 3 leaves unplaced, the remaining controls, the timers, every
+        /// The section labels InitializeLabels leaves unplaced, the remaining controls, the timers, every
         /// control added to the form, and the form's own properties.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeControlsAndTimers()
         {
             // 
             // lblSec10AB

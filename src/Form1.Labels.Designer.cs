@@ -5,7 +5,7 @@ namespace ZalleDor
         /// <summary>
         /// Section labels share one X per band column; rows step 36 px from 464.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeLabels()
         {
             lblMode.Size = new System.Drawing.Size(140, 40);
             lblMode.TabIndex = 76;
