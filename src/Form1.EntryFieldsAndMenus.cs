@@ -278,23 +278,20 @@ namespace ZalleDor
 		{
 			// fileTimer is paused while a modal dialog is open and resumed once it closes.
 			fileTimer.Enabled = false;
-			frmVoiceNavigation frmVoiceNavigation2 = new frmVoiceNavigation();
-			frmVoiceNavigation2.ShowDialog();
+			new frmVoiceNavigation().ShowDialog();
 			fileTimer.Enabled = true;
 		}
 
 		private void statisticsToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			fileTimer.Enabled = false;
-			frmStatistics frmStatistics2 = new frmStatistics();
-			frmStatistics2.ShowDialog();
+			new frmStatistics().ShowDialog();
 			fileTimer.Enabled = true;
 		}
 
 		private void frequencyPrivilegesToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			frmFrequencyPrivileges frmFrequencyPrivileges2 = new frmFrequencyPrivileges();
-			frmFrequencyPrivileges2.Show();
+			new frmFrequencyPrivileges().Show();
 		}
 
 		private void txtEntryCountryWorked_TextChanged(object sender, EventArgs e)
@@ -303,14 +300,12 @@ namespace ZalleDor
 
 		private void countryListToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			frmCountryList frmCountryList2 = new frmCountryList();
-			frmCountryList2.Show();
+			new frmCountryList().Show();
 		}
 
 		private void graphToolStripMenuItem1_Click(object sender, EventArgs e)
 		{
-			frmGraph frmGraph2 = new frmGraph();
-			frmGraph2.Show();
+			new frmGraph().Show();
 		}
 
 		private void mapToolStripMenuItem1_Click(object sender, EventArgs e)
@@ -325,14 +320,12 @@ namespace ZalleDor
 			SoftwareRegisterIterationCounter++;
 			if (Variables.userPasswordStatus != "4.1")
 			{
-				frmSplash frmSplash2 = new frmSplash();
-				frmSplash2.ShowDialog();
+				new frmSplash().ShowDialog();
 				UpdateTitleBar();
 			}
 			else if (MessageBox.Show("This software is already registered.  If you would like to update the software for a new callsign, please click Yes.  Otherwise, click No.\r\n\r\nProceeding will temporarily place this program in an unregistered status until you enter your new callsign and a new, valid password for the callsign you wish to register!\r\n\r\nPlease be sure you have already received a NEW password for the callsign you wish to register from us before continuing.  Otherwise, you will revert to the 30 contact limit.\r\n\r\nOnly click Yes if you are sure you wish to proceed!", "Software Already Registered!", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
 			{
-				frmSplash frmSplash3 = new frmSplash();
-				frmSplash3.ShowDialog();
+				new frmSplash().ShowDialog();
 				UpdateTitleBar();
 			}
 			if (SoftwareRegisterIterationCounter > 2 && Variables.userPasswordStatus != "4.1")
@@ -377,8 +370,7 @@ namespace ZalleDor
 				// entry.
 				if (QSOList.QSOlist.Count > 0)
 				{
-					Label label = lblDialogue;
-					label.Text = label.Text + "Last QSO Logged:\r\n" + QSOList.QSOlist[QSOList.QSOlist.Count - 1].fldDateStr + "\r\n" + QSOList.QSOlist[QSOList.QSOlist.Count - 1].fldTimeOnStr;
+					lblDialogue.Text = lblDialogue.Text + "Last QSO Logged:\r\n" + QSOList.QSOlist[QSOList.QSOlist.Count - 1].fldDateStr + "\r\n" + QSOList.QSOlist[QSOList.QSOlist.Count - 1].fldTimeOnStr;
 				}
 			}
 			else
@@ -414,8 +406,7 @@ namespace ZalleDor
 			FormFunctions.SetClearAllListboxTextItems(this, lstCountryWorked);
 			OtherMultiplierLists.OtherMultipliers160.Clear();
 			OtherMultiplierLists.OtherMultipliersSections.Clear();
-			int num = QSOList.QSOlist.Count - 1;
-			for (int i = 0; i <= num; i++)
+			for (int i = 0; i < QSOList.QSOlist.Count; i++)
 			{
 				// Countries are kept once each. A null or empty country is skipped.
 				if (QSOList.QSOlist[i].fldCountryWorked != null && QSOList.QSOlist[i].fldCountryWorked.Length > 0 && !OtherMultiplierLists.OtherMultipliers160.Contains(QSOList.QSOlist[i].fldCountryWorked))
@@ -457,13 +448,13 @@ namespace ZalleDor
 		private void cWToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			fileTimer.Enabled = false;
-			string Prompt = Variables.RSTDefaultCW;
+			string rst = Variables.RSTDefaultCW;
 			SystemSounds.Beep.Play();
-			InputBox.Display("CW RST Default?", "Please enter the RST default you would like to use for CW.", ref Prompt);
+			InputBox.Display("CW RST Default?", "Please enter the RST default you would like to use for CW.", ref rst);
 			// Cancelling or entering nothing keeps the previous default.
-			if (Prompt.Length > 0)
+			if (rst.Length > 0)
 			{
-				Variables.RSTDefaultCW = Prompt;
+				Variables.RSTDefaultCW = rst;
 			}
 			fileTimer.Enabled = true;
 		}
@@ -471,12 +462,12 @@ namespace ZalleDor
 		private void phoneToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			fileTimer.Enabled = false;
-			string Prompt = Variables.RSTDefaultPH;
+			string rst = Variables.RSTDefaultPH;
 			SystemSounds.Beep.Play();
-			InputBox.Display("Phone RS Default?", "Please enter the RS default you would like to use for Phone.", ref Prompt);
-			if (Prompt.Length > 0)
+			InputBox.Display("Phone RS Default?", "Please enter the RS default you would like to use for Phone.", ref rst);
+			if (rst.Length > 0)
 			{
-				Variables.RSTDefaultPH = Prompt;
+				Variables.RSTDefaultPH = rst;
 			}
 			fileTimer.Enabled = true;
 		}
@@ -484,12 +475,12 @@ namespace ZalleDor
 		private void digitalToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			fileTimer.Enabled = false;
-			string Prompt = Variables.RSTDefaultDIG;
+			string rst = Variables.RSTDefaultDIG;
 			SystemSounds.Beep.Play();
-			InputBox.Display("Digital RST Default?", "Please enter the RST default you would like to use for Digital.", ref Prompt);
-			if (Prompt.Length > 0)
+			InputBox.Display("Digital RST Default?", "Please enter the RST default you would like to use for Digital.", ref rst);
+			if (rst.Length > 0)
 			{
-				Variables.RSTDefaultDIG = Prompt;
+				Variables.RSTDefaultDIG = rst;
 			}
 			fileTimer.Enabled = true;
 		}
@@ -624,16 +615,15 @@ namespace ZalleDor
 				// This key must be built the same way as the stored multiplier keys (band + mode
 				// group + section), or a worked section would show as new.
 				string item = Variables.currentBand + RigInterface.PH_CWorDig(Variables.currentMode) + txtEntrySpcNum.Text;
-				bool flag = false;
-				int num = OtherMultiplierLists.OtherMultipliersSections.Count - 1;
+				bool worked = false;
 				int i = 0;
 				while (true)
 				{
-					if (i <= num)
+					if (i < OtherMultiplierLists.OtherMultipliersSections.Count)
 					{
 						if (item == OtherMultiplierLists.OtherMultipliersSections[i])
 						{
-							flag = true;
+							worked = true;
 							break;
 						}
 						i++;
@@ -641,15 +631,14 @@ namespace ZalleDor
 					}
 					break;
 				}
-				if (!flag)
+				if (!worked)
 				{
 					// "New" is shown only when the text is a known section abbreviation in
 					// lblSecAbbr and has not been worked on this band and mode.
-					int num2 = MainWorker.SectionCounter - 1;
 					int j = 0;
 					while (true)
 					{
-						if (j <= num2)
+						if (j < MainWorker.SectionCounter)
 						{
 							if (MainWorker.lblSecAbbr[j] == txtEntrySpcNum.Text)
 							{
@@ -804,8 +793,7 @@ namespace ZalleDor
 		private void webUploadContestStatusToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			fileTimer.Enabled = false;
-			frmWebContestUploaderOther frmWebContestUploaderOther2 = new frmWebContestUploaderOther();
-			frmWebContestUploaderOther2.ShowDialog();
+			new frmWebContestUploaderOther().ShowDialog();
 			fileTimer.Enabled = true;
 		}
 
@@ -833,10 +821,10 @@ namespace ZalleDor
 				// longer parses, so the TextChanged event this assignment raises stops there.
 				if (Variables.BearingAsCompassPoint && lblFormBearing.Text.Length > 8)
 				{
-					double Value = 0.0;
-					if (double.TryParse(lblFormBearing.Text.Substring(9, lblFormBearing.Text.Length - 9), out Value))
+					double bearing = 0.0;
+					if (double.TryParse(lblFormBearing.Text.Substring(9, lblFormBearing.Text.Length - 9), out bearing))
 					{
-						FormFunctions.SetTextToControl(this, lblFormBearing, "Bearing: " + MiscellaneousFunctions.ConvertBearingToLetters(Value), 0, ColorToggle: true);
+						FormFunctions.SetTextToControl(this, lblFormBearing, "Bearing: " + MiscellaneousFunctions.ConvertBearingToLetters(bearing), 0, ColorToggle: true);
 					}
 				}
 			}
@@ -847,8 +835,7 @@ namespace ZalleDor
 
 		private void superCheckPartialToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			frmSuperCPSettings frmSuperCPSettings2 = new frmSuperCPSettings();
-			frmSuperCPSettings2.ShowDialog();
+			new frmSuperCPSettings().ShowDialog();
 			// The separate results form opens only if none is already showing and the settings ask
 			// for it. Focus then returns to the call field.
 			if (!SuperCheckPartial.currentlyShowingForm && SuperCheckPartial.SCPEnabled && SuperCheckPartial.showResultsOnSeperateForm)

@@ -198,8 +198,7 @@ namespace ZalleDor
         private void mnuShowFormNetwork_Click(object sender, EventArgs e)
         {
             fileTimer.Enabled = false;
-            frmNetwork frmNetwork2 = new frmNetwork();
-            if (frmNetwork2.ShowDialog() == DialogResult.OK)
+            if (new frmNetwork().ShowDialog() == DialogResult.OK)
             {
                 MainWorker.SaveSettings();
                 StartNetwork();

@@ -8,8 +8,7 @@ namespace ZalleDor
     {
         private void grayLineMapToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            frmGrayLine frmGrayLine2 = new frmGrayLine();
-            frmGrayLine2.Show();
+            new frmGrayLine().Show();
         }
 
         private void askJulietChatbotToolStripMenuItem_Click(object sender, EventArgs e)

@@ -267,14 +267,14 @@ namespace ZalleDor
             MainWorker.CopyLastContactToClipboard();
         }
 
-        private void ColorSectionsWorkedSingle(string section, string band, string modeTsT)
+        private void ColorSectionsWorkedSingle(string section, string band, string mode)
         {
             for (int i = 0, loopTo = MainWorker.SectionCounter - 1; i <= loopTo; i++)
             {
                 // Several labels can share an abbreviation, one per band, so the label name must
                 // also be "lblSec" plus band plus section; the mode must match the current mode
                 // group as well.
-                if (section == MainWorker.lblSecAbbr[i] && (modeTsT == RigInterface.PH_CWorDig(Variables.currentMode)) && MainWorker.lblSecCtl[i].Name == "lblSec" + band + section)
+                if (section == MainWorker.lblSecAbbr[i] && (mode == RigInterface.PH_CWorDig(Variables.currentMode)) && MainWorker.lblSecCtl[i].Name == "lblSec" + band + section)
                 {
                     // The colour is written only when it differs, to avoid needless repaints while
                     // the log is replayed at load.
@@ -866,10 +866,9 @@ namespace ZalleDor
             // Comments asking for a spot or post make the method return at once, without the DX
             // sound.
             string s = dx.dxComments.ToUpper();
-            string q = "";
             if (s.IndexOf("NEED") > -1 | s.IndexOf("SPOT") > -1 | s.IndexOf("POST") > -1 | s.IndexOf("PSE") > -1 | s.IndexOf("PLEASE") > -1)
             {
-                return q;
+                return "";
             }
 
             if (MainWorker.telnetWorker.PlayDXAudio()) MainWorker.PlayDXSound();
@@ -880,9 +879,8 @@ namespace ZalleDor
         private void RemoveOldSpotCheck(string t)
         {
             t = t.ToUpper();
-            // The fixed bound of 104 must not go past the label arrays; only the first needed-spot
-            // section found in the text goes back to the needed colour.
-            for (int i = 0; i < 104; i++)
+            // Only the first needed-spot section found in the text goes back to the needed colour.
+            for (int i = 0; i < MainWorker.SectionCounter; i++)
             {
                 if (StringFunctions.InStringSpaceBeginningEndCheck(t, MainWorker.lblSecAbbr[i]) && MainWorker.lblSecCtl[i].ForeColor == Variables.MultiplierColorNeededSpot)
                 {
@@ -931,8 +929,7 @@ namespace ZalleDor
                         double dblFreq = 0;
                         if (double.TryParse(DXSpotsList.DXSpotslist[i].dxFrequency, out dblFreq))
                         {
-                            string s = DXSpotsList.DXSpotslist[i].dxCall + ": " + sec + " on " + DXSpotsList.DXSpotslist[i].dxFrequency + "!";
-                            lblPossibleDuplicates.Text = s;
+                            lblPossibleDuplicates.Text = DXSpotsList.DXSpotslist[i].dxCall + ": " + sec + " on " + DXSpotsList.DXSpotslist[i].dxFrequency + "!";
                             break;
                         }
                     }
